@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Media;
 
-using AD_Texte = CLSGlobals.ColorLIFESound.CLSGlobals.ABLAUF_DIALOG_Texte;
-using CLSProcs = CLSGlobals.ColorLIFESound.CLSProcs;
 
 namespace CLS
 {
@@ -27,7 +25,7 @@ namespace CLS
             String RRName = Rechenregel_ComboBox.Text;
             // RREingUmw parses the combo text and writes RRLeben and RRNeue directly by ref. On
             // false, the list entry, RRAdr and the text boxes keep their previous rule.
-            if (CLSProcs.RREingUmw(ref CLSGlobals.RRLeben, ref CLSGlobals.RRNeue, RRName)) {
+            if (CLSGlobals.ColorLIFESound.CLSProcs.RREingUmw(ref CLSGlobals.RRLeben, ref CLSGlobals.RRNeue, RRName)) {
                 // The entry at RRIndex is replaced in place by removing and reinserting at the
                 // same index, so the selected slot keeps its position in the list.
                 Rechenregel_ComboBox.Items.RemoveAt(CLSGlobals.RRIndex);
@@ -72,7 +70,7 @@ namespace CLS
             try {
                 // Only the living part comes from the box; the new-cell part and the comment come
                 // from the stored values, so one edit changes one part of the rule.
-                if (!CLSProcs.RRAlpha_zu_RRNum(RRLeben_TextBox.Text,
+                if (!CLSGlobals.ColorLIFESound.CLSProcs.RRAlpha_zu_RRNum(RRLeben_TextBox.Text,
                                                CLSGlobals.RRAlpha_Neue,
                                                CLSGlobals.RRAlpha_Kommentar,
                                                ref RR_Num))
@@ -103,7 +101,7 @@ namespace CLS
             try {
                 // Only the new-cell part is taken from the box; the other two parts keep their
                 // stored values.
-                if (!CLSProcs.RRAlpha_zu_RRNum(CLSGlobals.RRAlpha_Leben,
+                if (!CLSGlobals.ColorLIFESound.CLSProcs.RRAlpha_zu_RRNum(CLSGlobals.RRAlpha_Leben,
                                                RRNeue_TextBox.Text,
                                                CLSGlobals.RRAlpha_Kommentar,
                                                ref RR_Num))
@@ -130,7 +128,7 @@ namespace CLS
             try {
                 // Only the comment comes from the box; the living and new-cell parts keep their
                 // stored values.
-                if (!CLSProcs.RRAlpha_zu_RRNum(CLSGlobals.RRAlpha_Leben,
+                if (!CLSGlobals.ColorLIFESound.CLSProcs.RRAlpha_zu_RRNum(CLSGlobals.RRAlpha_Leben,
                                                CLSGlobals.RRAlpha_Neue,
                                                RRKommentar_TextBox.Text,
                                                ref RR_Num))
@@ -153,7 +151,7 @@ namespace CLS
             bool xOK = true;
             // The result flag is not checked after saving, so nothing in the dialog changes
             // whether or not the save succeeds.
-            CLSProcs.RR_Datei(false, ref xOK);
+            CLSGlobals.ColorLIFESound.CLSProcs.RR_Datei(false, ref xOK);
         }
 
         /// <summary>
@@ -165,7 +163,7 @@ namespace CLS
         {
             bool xOK = true;
             // Passing true loads instead of saving; xOK reports whether the load succeeded.
-            CLSProcs.RR_Datei(true, ref xOK);
+            CLSGlobals.ColorLIFESound.CLSProcs.RR_Datei(true, ref xOK);
             // After a failed load the combo text is reset to the stored entry, so it does not show
             // a name that was never applied.
             if (!xOK)
@@ -577,7 +575,7 @@ namespace CLS
             bool xOK = true;
             // The second argument selects the operation: false saves the generation file, true
             // loads it.
-            CLSProcs.Gen_Datei(true, false, CLSGlobals.Gen_Dateiname, CLSGlobals.RRAdr[CLSGlobals.RRIndex], ref xOK);
+            CLSGlobals.ColorLIFESound.CLSProcs.Gen_Datei(true, false, CLSGlobals.Gen_Dateiname, CLSGlobals.RRAdr[CLSGlobals.RRIndex], ref xOK);
         }
 
         /// <summary>
@@ -588,7 +586,7 @@ namespace CLS
         private void Gest_Laden_Button_Click(object sender, EventArgs e)
         {
             bool xOK = true;
-            CLSProcs.Gen_Datei(true, true, CLSGlobals.Gen_Dateiname, CLSGlobals.RRAdr[CLSGlobals.RRIndex], ref xOK);
+            CLSGlobals.ColorLIFESound.CLSProcs.Gen_Datei(true, true, CLSGlobals.Gen_Dateiname, CLSGlobals.RRAdr[CLSGlobals.RRIndex], ref xOK);
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using BASIS;
 using TheaterPrj;
 
 #pragma warning disable IDE0068

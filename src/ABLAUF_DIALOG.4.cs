@@ -1,4 +1,3 @@
-using CLS.Properties;
 using zenraTra;
 using System;
 using System.Media;

@@ -652,14 +652,14 @@ namespace CLS
 		/// </summary>
 		public void StatusBarText_Init()
 		{
-			StatusBar objStBarGlB = BGlobals.StBar;
+			StatusStrip objStBarGlB = BGlobals.StBar;
 			if (objStBarGlB == null)return;
 			if (objStBarGlB.InvokeRequired) {
 				var StatusBarTextInitAufruf = new StatusBarTextInitDelegate(StatusBarText_Init);
 				objStBarGlB.BeginInvoke(StatusBarTextInitAufruf);
 				return;
 			}
-			var sbp = objStBarGlB.Panels[0];
+			var sbp = objStBarGlB.Items[0];
 			// In design mode the bar shows the run file, the 1-based rule number and the rule
 			// text.
 			if (CLSGlobals.Gestalten == true) {
