@@ -397,6 +397,10 @@ namespace CLS
 				MatrixXIndex += (CLSGlobals.MatrAusgNp.Y - CLifeS_AUSGABE.EbZ - 1) * CLifeS_AUSGABE.MatrixSpalten;
 			}
 
+			// Liegt das Muster ganz außerhalb des Fensters, bleiben keine Spalten oder Zeilen auszugeben.
+			if (SpaltenAnz < 0) SpaltenAnz = 0;
+			if (ZeilenAnz < 0) ZeilenAnz = 0;
+
 			// jetzt werden Besonderheiten der Bildschirmdarstellung berücksichtigt, z.B. PixelShopwerte der Zellen 
 			BitBltKoord1 = ZellenKoord;
 

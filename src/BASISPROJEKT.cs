@@ -62,15 +62,17 @@ namespace zenraTra
 		protected override void OnLoad(EventArgs e)
 		{
 			// Zeichenfläche mit Rollbalken
-			BGlobals.FormPanel = new Panel { Dock = DockStyle.Fill, Parent = this };
-			BGlobals.VSProps = BGlobals.FormPanel.VerticalScroll;
-			BGlobals.HSProps = BGlobals.FormPanel.HorizontalScroll;
-			BGlobals.VSProps.Visible = BGlobals.HSProps.Visible = false;
+			BGlobals.FormPanel = new ZEICHENFLAECHE { Dock = DockStyle.Fill, Parent = this };
+			// Die Rollbalken liegen auf der Zeichenfläche, damit ihr Ein- und Ausblenden die Fläche
+			// nicht verkleinert.
+			BGlobals.VSProps = new VScrollBar { Dock = DockStyle.Right, Visible = false, Parent = BGlobals.FormPanel, Cursor = Cursors.Arrow };
+			BGlobals.HSProps = new HScrollBar { Dock = DockStyle.Bottom, Visible = false, Parent = BGlobals.FormPanel, Cursor = Cursors.Arrow };
+			BGlobals.VSProps.Scroll += Rollbalken_Scroll;
+			BGlobals.HSProps.Scroll += Rollbalken_Scroll;
 			BGlobals.FormPanel.Resize += PanelOnResize;
 			BGlobals.FormPanel.Paint += PanelOnPaint;
 			BGlobals.FormPanel.MouseDown += PanelOnMouseDown;
 			BGlobals.FormPanel.MouseMove += PanelOnMouseMove;
-			BGlobals.FormPanel.Scroll += PanelOnScroll;
 
 			BGlobals.StBar = new StatusStrip { Parent = this, Dock = DockStyle.Bottom };
 			BGlobals.StBar.Items.Add(new ToolStripStatusLabel());
@@ -326,6 +328,17 @@ namespace zenraTra
 		{
 		}
 
+		/// <summary>
+		/// Reicht das Rollen an PanelOnScroll weiter; der Rollbalken übernimmt den Wert, den das
+		/// Programm ihm dabei gibt.
+		/// </summary>
+		private void Rollbalken_Scroll(object Rollbalken, ScrollEventArgs e)
+		{
+			PanelOnScroll(BGlobals.FormPanel, new ScrollEventArgs(e.Type, e.OldValue, e.NewValue,
+				Rollbalken == BGlobals.VSProps ? ScrollOrientation.VerticalScroll : ScrollOrientation.HorizontalScroll));
+			e.NewValue = ((ScrollBar)Rollbalken).Value;
+		}
+
 		public virtual void MenuCompleteHandler(object menue, EventArgs e)
 		{
 			BGlobals.StBar.Items[0].Text = string.Empty;
@@ -364,6 +377,18 @@ namespace zenraTra
 
 		protected virtual void HilfeMenueOnClick(object menue, EventArgs e)
 		{
+		}
+
+		/// <summary>
+		/// Zeichenfläche ohne eigenen Hintergrund: das Programm zeichnet sie ganz selbst, und ein
+		/// nachträglich gelöschter Hintergrund würde sein Bild überdecken.
+		/// </summary>
+		private class ZEICHENFLAECHE : Panel
+		{
+			public ZEICHENFLAECHE()
+			{
+				SetStyle(ControlStyles.Opaque, true);
+			}
 		}
 	}
 }

@@ -37,8 +37,8 @@ namespace zenraTra
 		public Size GDIPlusClientSize;
 		public Bitmap BasisBitmap;
 		public Graphics BitmapGrafik;
-		public HScrollProperties HSProps;
-		public VScrollProperties VSProps;
+		public HScrollBar HSProps;
+		public VScrollBar VSProps;
 
 		// Menüs und Statusleiste
 		public ContextMenuStrip BasisKontextMenue;

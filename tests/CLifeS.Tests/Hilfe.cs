@@ -1,0 +1,98 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using CLS;
+
+namespace CLifeS.Tests
+{
+	/// <summary>
+	/// Startet das Programmfenster wie CLIFESMAINCLASS und treibt den Ablauf selbst: der
+	/// Arbeitsthread ruht (Pause), die Durchläufe laufen unter der Synchronisation des Fensters.
+	/// </summary>
+	public sealed class Programm : IDisposable
+	{
+		public readonly COLORLIFESOUND F;
+
+		public static string Ordner => Path.GetDirectoryName(typeof(COLORLIFESOUND).Assembly.Location);
+
+		public Programm(bool Init_loeschen = true)
+		{
+			if (Init_loeschen && Directory.Exists(Path.Combine(Ordner, "Init_Daten")))
+				Directory.Delete(Path.Combine(Ordner, "Init_Daten"), true);
+			File.Delete(Path.Combine(Ordner, "Fehlerprotokoll.txt"));
+			F = new COLORLIFESOUND();
+			F.Show();
+			Application.DoEvents();
+			F.BGlobals.Pause = true;
+			F.CLSGlobals.Mindestzeit = 0;
+		}
+
+		public CLIFES_GLOBALS G => F.CLSGlobals;
+
+		/// <summary>Durchläufe wie der Arbeitsthread, bis die Bedingung gilt.</summary>
+		public void Durchlaeufe(Func<bool> Bis, int max = 100000)
+		{
+			F.ThreadSynchroStart();
+			try
+			{
+				bool P = F.BGlobals.Pause;
+				F.BGlobals.Pause = false;
+				for (int i = 0; i < max && !Bis(); i++) F.CLifeS.CLifeS();
+				F.BGlobals.Pause = P;
+			}
+			finally { F.ThreadSynchroEnde(); }
+			Application.DoEvents();
+		}
+
+		/// <summary>Rechnet n Generationen mit ihrer Ausgabe.</summary>
+		public void Generationen(int n)
+		{
+			for (int k = 0; k < n; k++)
+			{
+				int Gen = G.Generation;
+				Durchlaeufe(() => G.Generation != Gen && G.Aktion == 1 || G.Ende || G.ausgestorben || G.alternierend || G.konstant && G.Aktion == 1);
+			}
+		}
+
+		/// <summary>Setzt Zellen der Generation 0 mit Mausklicks wie in der Gestaltung.</summary>
+		public void Gestalten(params Point[] Zellen)
+		{
+			G.GenNull = G.HzGenNull = true;
+			Durchlaeufe(() => !G.HzGenNull, 10);
+			Durchlaeufe(() => G.Aktion == 4, 10);
+			foreach (Point Z in Zellen)
+			{
+				G.CursorPos = new Point(Z.X * G.ZPGr + 1, Z.Y * G.ZPGr + 1);
+				G.LMTaste = true;
+				Durchlaeufe(() => !G.LMTaste, 10);
+			}
+			G.GenNull = G.HzGenNull = false;
+			Durchlaeufe(() => G.Aktion != 4, 10);
+		}
+
+		/// <summary>Lebende Zellen in Fensterkoordinaten (Zellen).</summary>
+		public Point[] Lebende()
+		{
+			var L = new System.Collections.Generic.List<Point>();
+			var C = F.CLifeS;
+			for (int y = 0; y < C.MatrixZeilen; y++)
+				for (int x = 0; x < C.MatrixSpalten; x++)
+					if ((C.MatrixX[y * C.MatrixSpalten + x] & 128) != 0)
+						L.Add(new Point(x - (G.MatrAusgNp.X - 1), y - (G.MatrAusgNp.Y - 1)));
+			return L.ToArray();
+		}
+
+		public string Fehlerprotokoll()
+		{
+			string P = Path.Combine(Ordner, "Fehlerprotokoll.txt");
+			return File.Exists(P) ? File.ReadAllText(P) : "";
+		}
+
+		public void Dispose()
+		{
+			F.Dispose();
+			Application.DoEvents();
+		}
+	}
+}
