@@ -107,7 +107,7 @@ namespace zenraTra
 					ThreadSynchroStart();
 					try
 					{
-						Programm();
+						if (!Programmende) Programm();
 					}
 					finally
 					{
@@ -282,6 +282,13 @@ namespace zenraTra
 		{
 			if (BGlobals.FormPanel != null) BGlobals.SymbolSize = WindowState == FormWindowState.Minimized;
 			base.OnResize(e);
+		}
+
+		protected override void OnHandleDestroyed(EventArgs e)
+		{
+			// Ohne Fenster ruft der Arbeitsthread Programm() nicht mehr auf.
+			Programmende = true;
+			base.OnHandleDestroyed(e);
 		}
 
 		protected override void OnClosed(EventArgs e)

@@ -25,7 +25,6 @@ namespace CLifeS.Tests
 			F.Show();
 			Application.DoEvents();
 			F.BGlobals.Pause = true;
-			F.CLSGlobals.Mindestzeit = 0;
 		}
 
 		public CLIFES_GLOBALS G => F.CLSGlobals;
@@ -37,9 +36,12 @@ namespace CLifeS.Tests
 			try
 			{
 				bool P = F.BGlobals.Pause;
+				int M = F.CLSGlobals.Mindestzeit;
 				F.BGlobals.Pause = false;
+				F.CLSGlobals.Mindestzeit = 0;
 				for (int i = 0; i < max && !Bis(); i++) F.CLifeS.CLifeS();
 				F.BGlobals.Pause = P;
+				F.CLSGlobals.Mindestzeit = M;
 			}
 			finally { F.ThreadSynchroEnde(); }
 			Application.DoEvents();
@@ -83,6 +85,21 @@ namespace CLifeS.Tests
 			return L.ToArray();
 		}
 
+		/// <summary>Taste wie vom Fenster empfangen.</summary>
+		public void Taste(Keys k)
+		{
+			typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(F, new object[] { new KeyEventArgs(k) });
+		}
+
+		/// <summary>Pumpt die Nachrichten, bis die Bedingung gilt oder die Zeit um ist.</summary>
+		public static bool Warten(Func<bool> Bis, int ms = 3000)
+		{
+			var Uhr = System.Diagnostics.Stopwatch.StartNew();
+			while (!Bis() && Uhr.ElapsedMilliseconds < ms) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
+			return Bis();
+		}
+
 		public string Fehlerprotokoll()
 		{
 			string P = Path.Combine(Ordner, "Fehlerprotokoll.txt");
@@ -91,6 +108,7 @@ namespace CLifeS.Tests
 
 		public void Dispose()
 		{
+			if (!F.IsDisposed) F.Close();
 			F.Dispose();
 			Application.DoEvents();
 		}
