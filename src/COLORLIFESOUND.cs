@@ -1676,41 +1676,43 @@ HilfeMenueOnClick(Object menue, EventArgs e)
 	    {
 		case (int) BASE_MENUENUM.HILFE:
 		    {
+		    // ShowHelp(this, Datei) öffnet wie unter .NET das Inhaltsverzeichnis; die Überladung mit
+		    // HelpNavigator ist unter Mono leer, diese startet den Hilfebetrachter (MONO_HELP_VIEWER).
 		    switch (BGlobals.Help_Language)
 		        {
 		        case (int)HELP_LANGUAGE.DEUTSCH:    //Deutsch
 			        {
-			        Help.ShowHelp(this, @"CLifeS_7_0_Deutsch.chm", HelpNavigator.TableOfContents);
+			        Help.ShowHelp(this, @"CLifeS_7_0_Deutsch.chm");
 			        break;
 			        }
 		        case (int)HELP_LANGUAGE.ENGLISH:    //English
                     {
-                    Help.ShowHelp(this, @"CLifeS_7_0_English.chm", HelpNavigator.TableOfContents);
+                    Help.ShowHelp(this, @"CLifeS_7_0_English.chm");
                     break;
                     }
 		        case (int)HELP_LANGUAGE.ESPANA:    //Spanish
 			        {
-			        Help.ShowHelp(this, @"CLifeS_7_0_Spanish.chm", HelpNavigator.TableOfContents);
+			        Help.ShowHelp(this, @"CLifeS_7_0_Spanish.chm");
 			        break;
 			        }
 	                case (int)HELP_LANGUAGE.BRASIL:    //Portuguese
 			        {
-			        Help.ShowHelp(this, @"CLifeS_7_0_Portuguese.chm", HelpNavigator.TableOfContents);
+			        Help.ShowHelp(this, @"CLifeS_7_0_Portuguese.chm");
 			        break;
 			        }
 	                case (int)HELP_LANGUAGE.ITALIA:    //Italian
 			        {
-			        Help.ShowHelp(this, @"CLifeS_7_0_Italian.chm", HelpNavigator.TableOfContents);
+			        Help.ShowHelp(this, @"CLifeS_7_0_Italian.chm");
 			        break;
 			        }
 	                case (int)HELP_LANGUAGE.FRENCH:    //French
 			        {
-			        Help.ShowHelp(this, @"CLifeS_7_0_French.chm", HelpNavigator.TableOfContents);
+			        Help.ShowHelp(this, @"CLifeS_7_0_French.chm");
 			        break;
 			        }
 	                case (int)HELP_LANGUAGE.WORLD:    //other
 			        {
-			        Help.ShowHelp(this, @"CLifeS_7_0_other.chm", HelpNavigator.TableOfContents);
+			        Help.ShowHelp(this, @"CLifeS_7_0_other.chm");
 			        break;
 			        }
 		        default:
