@@ -250,7 +250,8 @@ namespace CLS
       // 
       // InfoButton
       // 
-      InfoButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+      // Rechts verankert schiebt Mono den Knopf beim Skalieren der Seite aus ihr heraus.
+      InfoButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
       InfoButton.Location = new Point(243, 194);
       InfoButton.Name = "InfoButton";
       InfoButton.Size = new Size(75, 23);
