@@ -1782,7 +1782,8 @@ HilfeMenueOnClick(Object menue, EventArgs e)
 		    MyLinkLabel.Parent = AB.textBoxDescription;
 		    MyLinkLabel.Dock = DockStyle.Fill;
 		    MyLinkLabel.Text = CLIFES_TEXTE.ProjektTexte[BGlobals.User_Language - 1, 1];
-		    MyLinkLabel.TextAlign = ContentAlignment.MiddleCenter;
+		    // Oben zentriert: vertikal mittig gesetzte LinkLabel-Zeilen zeichnet Mono versetzt oder gar nicht.
+		    MyLinkLabel.TextAlign = ContentAlignment.TopCenter;
 		    //subscribe to the LinkClicked event
 		    MyLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.WebLinkLabel_LinkClicked);
 
