@@ -583,7 +583,9 @@ namespace CLS
 
         private void Rechenregel_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (GenerationenInit) { return; }
+            // Mono meldet auch das Entfernen des gewählten Eintrags (Items.RemoveAt in
+            // Rechenregel_ComboBox_LostFocus) mit SelectedIndex -1; dann ist nichts gewählt.
+            if (GenerationenInit || Rechenregel_ComboBox.SelectedIndex < 0) { return; }
             // Ignores an unchanged index. This also ends the re-entry caused by resetting
             // SelectedIndex in the else branch.
             if (CLSGlobals.RRIndex == Rechenregel_ComboBox.SelectedIndex) { return; }
