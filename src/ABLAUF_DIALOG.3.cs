@@ -141,7 +141,8 @@ namespace CLS
             hea.Handled = true;
         }
 
-        protected void ABLAUF_DIALOG_FormClosing(object sender, FormClosingEventArgs e)
+        // internal: unter Mono ruft COLORLIFESOUND.OnFormClosing ihn mit FormOwnerClosing auf.
+        internal void ABLAUF_DIALOG_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {

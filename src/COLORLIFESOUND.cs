@@ -1171,6 +1171,39 @@ OnKeyDown(KeyEventArgs e)
     ThreadSynchroEnde();
     }
 
+/// <summary>
+/// Mono schließt die eigenen Dialoge nicht mit dem Fenster (kein CloseReason.FormOwnerClosing)
+/// und lässt sie ohne Besitzer offen. Wie unter .NET erfahren sie es hier: sie gehen an ein
+/// anderes Fenster des Theaters oder schließen sich.
+/// </summary>
+protected override void 
+OnFormClosing(FormClosingEventArgs e)
+    {
+    base.OnFormClosing(e);
+    if (e.Cancel)
+        {
+        return;
+        }
+    FormClosingEventArgs Besitzer = new FormClosingEventArgs(CloseReason.FormOwnerClosing, false);
+    if (Ablauf_Dialog != null && Ablauf_Dialog.Owner == this)
+        {
+        Ablauf_Dialog.ABLAUF_DIALOG_FormClosing(Ablauf_Dialog, Besitzer);
+        if (!Besitzer.Cancel)
+            {
+            Ablauf_Dialog.Close();
+            }
+        }
+    Besitzer = new FormClosingEventArgs(CloseReason.FormOwnerClosing, false);
+    if (Darstellung_Dialog != null && Darstellung_Dialog.Owner == this)
+        {
+        Darstellung_Dialog.DARSTELLUNG_DIALOG_FormClosing(Darstellung_Dialog, Besitzer);
+        if (!Besitzer.Cancel)
+            {
+            Darstellung_Dialog.Close();
+            }
+        }
+    }
+
 protected override void 
 OnClosed(EventArgs e)
     {

@@ -508,7 +508,7 @@ namespace CLS
 		/// COLORLIFESOUND-Fenster im Theater, geht der Dialog an dieses; sonst lassen das Theater
 		/// und alle Fenster ihn los, weil FormClosed ihn freigibt.
 		/// </summary>
-		private void DARSTELLUNG_DIALOG_FormClosing(object sender, FormClosingEventArgs e)
+		internal void DARSTELLUNG_DIALOG_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			try
 			{
