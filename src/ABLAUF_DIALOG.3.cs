@@ -179,6 +179,10 @@ namespace CLS
                         // dialog.
                         e.Cancel = true;
                         Owner = clOwner;
+                        // Der Dialog bearbeitet nun die Werte des neuen Besitzers.
+                        CLSGlobals = clOwner.CLSGlobals;
+                        BGlobals = clOwner.BGlobals;
+                        LoadHandler(null, EventArgs.Empty);
                         Owner.Activate();
                         o.Close();
                     }
