@@ -141,7 +141,8 @@ namespace CLS
             hea.Handled = true;
         }
 
-        protected void ABLAUF_DIALOG_FormClosing(object sender, FormClosingEventArgs e)
+        // internal: unter Mono ruft COLORLIFESOUND.OnFormClosing ihn mit FormOwnerClosing auf.
+        internal void ABLAUF_DIALOG_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -178,6 +179,10 @@ namespace CLS
                         // dialog.
                         e.Cancel = true;
                         Owner = clOwner;
+                        // Der Dialog bearbeitet nun die Werte des neuen Besitzers.
+                        CLSGlobals = clOwner.CLSGlobals;
+                        BGlobals = clOwner.BGlobals;
+                        LoadHandler(null, EventArgs.Empty);
                         Owner.Activate();
                         o.Close();
                     }
@@ -583,7 +588,9 @@ namespace CLS
 
         private void Rechenregel_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (GenerationenInit) { return; }
+            // Mono meldet auch das Entfernen des gewählten Eintrags (Items.RemoveAt in
+            // Rechenregel_ComboBox_LostFocus) mit SelectedIndex -1; dann ist nichts gewählt.
+            if (GenerationenInit || Rechenregel_ComboBox.SelectedIndex < 0) { return; }
             // Ignores an unchanged index. This also ends the re-entry caused by resetting
             // SelectedIndex in the else branch.
             if (CLSGlobals.RRIndex == Rechenregel_ComboBox.SelectedIndex) { return; }

@@ -1171,6 +1171,39 @@ OnKeyDown(KeyEventArgs e)
     ThreadSynchroEnde();
     }
 
+/// <summary>
+/// Mono schließt die eigenen Dialoge nicht mit dem Fenster (kein CloseReason.FormOwnerClosing)
+/// und lässt sie ohne Besitzer offen. Wie unter .NET erfahren sie es hier: sie gehen an ein
+/// anderes Fenster des Theaters oder schließen sich.
+/// </summary>
+protected override void 
+OnFormClosing(FormClosingEventArgs e)
+    {
+    base.OnFormClosing(e);
+    if (e.Cancel)
+        {
+        return;
+        }
+    FormClosingEventArgs Besitzer = new FormClosingEventArgs(CloseReason.FormOwnerClosing, false);
+    if (Ablauf_Dialog != null && Ablauf_Dialog.Owner == this)
+        {
+        Ablauf_Dialog.ABLAUF_DIALOG_FormClosing(Ablauf_Dialog, Besitzer);
+        if (!Besitzer.Cancel)
+            {
+            Ablauf_Dialog.Close();
+            }
+        }
+    Besitzer = new FormClosingEventArgs(CloseReason.FormOwnerClosing, false);
+    if (Darstellung_Dialog != null && Darstellung_Dialog.Owner == this)
+        {
+        Darstellung_Dialog.DARSTELLUNG_DIALOG_FormClosing(Darstellung_Dialog, Besitzer);
+        if (!Besitzer.Cancel)
+            {
+            Darstellung_Dialog.Close();
+            }
+        }
+    }
+
 protected override void 
 OnClosed(EventArgs e)
     {
@@ -1676,41 +1709,43 @@ HilfeMenueOnClick(Object menue, EventArgs e)
 	    {
 		case (int) BASE_MENUENUM.HILFE:
 		    {
+		    // ShowHelp(this, Datei) öffnet wie unter .NET das Inhaltsverzeichnis; die Überladung mit
+		    // HelpNavigator ist unter Mono leer, diese startet den Hilfebetrachter (MONO_HELP_VIEWER).
 		    switch (BGlobals.Help_Language)
 		        {
 		        case (int)HELP_LANGUAGE.DEUTSCH:    //Deutsch
 			        {
-			        Help.ShowHelp(this, @"CLifeS_7_0_Deutsch.chm", HelpNavigator.TableOfContents);
+			        Help.ShowHelp(this, @"CLifeS_7_0_Deutsch.chm");
 			        break;
 			        }
 		        case (int)HELP_LANGUAGE.ENGLISH:    //English
                     {
-                    Help.ShowHelp(this, @"CLifeS_7_0_English.chm", HelpNavigator.TableOfContents);
+                    Help.ShowHelp(this, @"CLifeS_7_0_English.chm");
                     break;
                     }
 		        case (int)HELP_LANGUAGE.ESPANA:    //Spanish
 			        {
-			        Help.ShowHelp(this, @"CLifeS_7_0_Spanish.chm", HelpNavigator.TableOfContents);
+			        Help.ShowHelp(this, @"CLifeS_7_0_Spanish.chm");
 			        break;
 			        }
 	                case (int)HELP_LANGUAGE.BRASIL:    //Portuguese
 			        {
-			        Help.ShowHelp(this, @"CLifeS_7_0_Portuguese.chm", HelpNavigator.TableOfContents);
+			        Help.ShowHelp(this, @"CLifeS_7_0_Portuguese.chm");
 			        break;
 			        }
 	                case (int)HELP_LANGUAGE.ITALIA:    //Italian
 			        {
-			        Help.ShowHelp(this, @"CLifeS_7_0_Italian.chm", HelpNavigator.TableOfContents);
+			        Help.ShowHelp(this, @"CLifeS_7_0_Italian.chm");
 			        break;
 			        }
 	                case (int)HELP_LANGUAGE.FRENCH:    //French
 			        {
-			        Help.ShowHelp(this, @"CLifeS_7_0_French.chm", HelpNavigator.TableOfContents);
+			        Help.ShowHelp(this, @"CLifeS_7_0_French.chm");
 			        break;
 			        }
 	                case (int)HELP_LANGUAGE.WORLD:    //other
 			        {
-			        Help.ShowHelp(this, @"CLifeS_7_0_other.chm", HelpNavigator.TableOfContents);
+			        Help.ShowHelp(this, @"CLifeS_7_0_other.chm");
 			        break;
 			        }
 		        default:
@@ -1780,7 +1815,8 @@ HilfeMenueOnClick(Object menue, EventArgs e)
 		    MyLinkLabel.Parent = AB.textBoxDescription;
 		    MyLinkLabel.Dock = DockStyle.Fill;
 		    MyLinkLabel.Text = CLIFES_TEXTE.ProjektTexte[BGlobals.User_Language - 1, 1];
-		    MyLinkLabel.TextAlign = ContentAlignment.MiddleCenter;
+		    // Oben zentriert: vertikal mittig gesetzte LinkLabel-Zeilen zeichnet Mono versetzt oder gar nicht.
+		    MyLinkLabel.TextAlign = ContentAlignment.TopCenter;
 		    //subscribe to the LinkClicked event
 		    MyLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.WebLinkLabel_LinkClicked);
 
