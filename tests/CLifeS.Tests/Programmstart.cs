@@ -51,6 +51,10 @@ namespace CLifeS.Tests
 				Programm.Warten(() => false, 300);
 				Assert.Equal(Gen, P.G.Generation);
 
+				// Der erste Schritt beendet eine angehaltene Ausgabe, der zweite rechnet eine Generation.
+				P.Taste(Keys.Space);
+				Assert.True(Programm.Warten(() => !P.F.BGlobals.Pause_Aussetzen));
+				Gen = P.G.Generation;
 				P.Taste(Keys.Space);
 				Assert.True(Programm.Warten(() => !P.F.BGlobals.Pause_Aussetzen));
 				Assert.True(P.F.BGlobals.Pause);
