@@ -29,15 +29,15 @@ namespace CLifeS.Tests
 
 		public CLIFES_GLOBALS G => F.CLSGlobals;
 
-		/// <summary>Durchläufe wie der Arbeitsthread, bis die Bedingung gilt.</summary>
-		public void Durchlaeufe(Func<bool> Bis, int max = 100000)
+		/// <summary>Durchläufe wie der Arbeitsthread, bis die Bedingung gilt; ohne Laufen wie in der Pause.</summary>
+		public void Durchlaeufe(Func<bool> Bis, int max = 100000, bool Laufen = true)
 		{
 			F.ThreadSynchroStart();
 			try
 			{
 				bool P = F.BGlobals.Pause;
 				int M = F.CLSGlobals.Mindestzeit;
-				F.BGlobals.Pause = false;
+				F.BGlobals.Pause = !Laufen;
 				F.CLSGlobals.Mindestzeit = 0;
 				for (int i = 0; i < max && !Bis(); i++) F.CLifeS.CLifeS();
 				F.BGlobals.Pause = P;
@@ -47,13 +47,13 @@ namespace CLifeS.Tests
 			Application.DoEvents();
 		}
 
-		/// <summary>Rechnet n Generationen mit ihrer Ausgabe.</summary>
+		/// <summary>Rechnet n Generationen, jede bis ihre Ausgabe fertig ist.</summary>
 		public void Generationen(int n)
 		{
-			for (int k = 0; k < n; k++)
+			for (int k = 0; k < n && !G.Ende; k++)
 			{
-				int Gen = G.Generation;
-				Durchlaeufe(() => G.Generation != Gen && G.Aktion == 1 || G.Ende || G.ausgestorben || G.alternierend || G.konstant && G.Aktion == 1);
+				bool Ausgabe = false;
+				Durchlaeufe(() => { if (G.Aktion == 2) Ausgabe = true; return Ausgabe && G.Aktion != 2 || G.Ende || G.GenNull; });
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace CLifeS.Tests
 				G.LMTaste = true;
 				Durchlaeufe(() => !G.LMTaste, 10);
 			}
-			G.GenNull = G.HzGenNull = false;
+			G.GenNull = G.HzGenNull = G.Ende = false;
 			Durchlaeufe(() => G.Aktion != 4, 10);
 		}
 
