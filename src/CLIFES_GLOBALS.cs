@@ -190,7 +190,7 @@ namespace CLS
 					case 7: return ZSPal4;
 					case 8: return ZPalAnwender;
 					default:
-						if (PalettenListenIndex - 9 < ZPal_Palettenordner.Length) return ZPal_Palettenordner[PalettenListenIndex - 9];
+						if (PalettenListenIndex >= 9 && PalettenListenIndex - 9 < ZPal_Palettenordner.Length) return ZPal_Palettenordner[PalettenListenIndex - 9];
 						return ZPalHgrschwarz;
 				}
 			}
