@@ -19,10 +19,6 @@ namespace CLifeS.Tests
 			Application.DoEvents();
 			F.BGlobals.Pause = true;
 			var G = F.CLSGlobals;
-			// Der Testlauf führt eine Schattenkopie des Programms aus, neben der die Klänge fehlen:
-			// das Thema aus dem Ausgabeordner laden, wie es der Ablaufdialog tut.
-			G.ProgOrdnerpfad = AppDomain.CurrentDomain.BaseDirectory;
-			G.DSound.CLSKlangthema(new Rectangle(0, 0, 1000, 1000), new Point(0, 128), 1, true);
 			Durchlaeufe(F, 2);
 			G.ClKlangmodus = 1; G.ClKlangtakt = 1; G.ClKlangtiefe = 1; G.ClLeerfeldpos = 1;
 			G.ClSounds = 1; G.Musterausgabe = G.Sound_Bewegung = false;

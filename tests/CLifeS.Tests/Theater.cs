@@ -17,10 +17,8 @@ namespace CLifeS.Tests
 	/// </summary>
 	public class Theater
 	{
-		// Daten und Handbücher kopiert der Build hierher; das Programm schreibt in seinen
-		// Programmordner (bei der Schattenkopie des Testlaufs ein anderer).
-		static readonly string Ordner = AppDomain.CurrentDomain.BaseDirectory;
-		static readonly string Programmordner = Path.GetDirectoryName(typeof(COLORLIFESOUND).Assembly.Location);
+		// Programmordner: Daten und Handbücher kopiert der Build hierher.
+		static readonly string Ordner = Programm.Ordner, Programmordner = Programm.Ordner;
 
 		static ALMEZO_THEATER Theaterstart(out COLORLIFESOUND K)
 		{
