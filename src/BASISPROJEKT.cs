@@ -62,7 +62,7 @@ namespace zenraTra
 		protected override void OnLoad(EventArgs e)
 		{
 			// Zeichenfläche mit Rollbalken
-			BGlobals.FormPanel = new ZEICHENFLAECHE { Dock = DockStyle.Fill, Parent = this };
+			BGlobals.FormPanel = new ZEICHENFLAECHE { Dock = DockStyle.Fill, Parent = this, BackColor = Color.Black };
 			// Die Rollbalken liegen auf der Zeichenfläche, damit ihr Ein- und Ausblenden die Fläche
 			// nicht verkleinert.
 			BGlobals.VSProps = new VScrollBar { Dock = DockStyle.Right, Visible = false, Parent = BGlobals.FormPanel, Cursor = Cursors.Arrow };
@@ -70,7 +70,7 @@ namespace zenraTra
 			BGlobals.VSProps.Scroll += Rollbalken_Scroll;
 			BGlobals.HSProps.Scroll += Rollbalken_Scroll;
 			BGlobals.FormPanel.Resize += PanelOnResize;
-			BGlobals.FormPanel.Paint += PanelOnPaint;
+			BGlobals.FormPanel.Paint += Zeichenflaeche_Paint;
 			BGlobals.FormPanel.MouseDown += PanelOnMouseDown;
 			BGlobals.FormPanel.MouseMove += PanelOnMouseMove;
 
@@ -83,7 +83,6 @@ namespace zenraTra
 			ContextMenuStrip Kontextmenue = new ContextMenuStrip();
 			ErzeugeFormMenues(ref BasisHauptMenue, ref Kontextmenue, BGlobals.User_Language);
 			BasisHauptMenue.Parent = this;
-			BGlobals.FormPanel.ContextMenuStrip = null;
 			BGlobals.SymbolSize = WindowState == FormWindowState.Minimized;
 			PanelOnResize(BGlobals.FormPanel, EventArgs.Empty);
 			Titeltext();
@@ -315,6 +314,20 @@ namespace zenraTra
 			BGlobals.GDIPlusClientSize = BGlobals.FormPanel.ClientSize;
 			if (BGlobals.GDIPlus != null) BGlobals.GDIPlus.Dispose();
 			BGlobals.GDIPlus = BGlobals.FormPanel.CreateGraphics();
+		}
+
+		/// <summary>
+		/// In der Pause zeichnet das Programm nicht; freigelegte Stellen der Zeichenfläche werden
+		/// dann nur gelöscht, damit keine Reste darüberliegender Fenster stehen bleiben.
+		/// </summary>
+		private void Zeichenflaeche_Paint(object panel, PaintEventArgs pea)
+		{
+			if (BGlobals.Pause && !BGlobals.Pause_Aussetzen)
+			{
+				using (SolidBrush Pinsel = new SolidBrush(BGlobals.FormPanel.BackColor))
+					pea.Graphics.FillRectangle(Pinsel, pea.ClipRectangle);
+			}
+			PanelOnPaint(panel, pea);
 		}
 
 		// Die Zeichen-, Maus-, Rollbalken- und Tastenroutinen des Basisfensters dienen nur der
