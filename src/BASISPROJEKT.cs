@@ -285,8 +285,9 @@ namespace zenraTra
 
 		protected override void OnHandleDestroyed(EventArgs e)
 		{
-			// Ohne Fenster ruft der Arbeitsthread Programm() nicht mehr auf.
-			Programmende = true;
+			// Ohne Fenster ruft der Arbeitsthread Programm() nicht mehr auf; ein Fenster, das nur neu
+			// erzeugt wird (etwa beim Setzen von MdiParent), bleibt.
+			if (!RecreatingHandle) Programmende = true;
 			base.OnHandleDestroyed(e);
 		}
 

@@ -83,6 +83,38 @@ namespace CLifeS.Tests
 		}
 
 		[Fact]
+		public void Theaterstart_rechnet_mit_dem_Arbeitsthread_was_F5_und_Mausklicks_gestalten()
+		{
+			if (Directory.Exists(Path.Combine(Programmordner, "Init_Daten")))
+				Directory.Delete(Path.Combine(Programmordner, "Init_Daten"), true);
+			var T = new ALMEZO_THEATER();
+			T.Show();                                   // wie Theater.exe: OnLoad öffnet das Kind
+			Application.DoEvents();
+			var K = (COLORLIFESOUND)T.MdiChildren[0];
+			var G = K.CLSGlobals;
+			try
+			{
+				// F5; ohne Zellen beginnt der Arbeitsthread die Gestaltung gleich wieder
+				G.ProgrammMenueItems[2].PerformClick();
+				Warten(() => G.GenNull && G.Aktion == 4 && !G.HzGenNull);
+				var Klick = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+				for (int x = 5; x <= 7; x++)                // Blinker
+				{
+					Klick.Invoke(K.BGlobals.FormPanel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x * G.ZPGr + 1, 5 * G.ZPGr + 1, 0) });
+					Warten(() => !G.LMTaste);
+				}
+				Warten(() => G.ZellenAnz == 3);
+				Klick.Invoke(K.BGlobals.FormPanel, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) });
+				Warten(() => G.Generation >= 3);
+				Assert.Equal(3, G.ZellenAnz);
+			}
+			finally
+			{
+				Schliessen(T);
+			}
+		}
+
+		[Fact]
 		public void Ablaufdialog_oeffnet_mit_sechs_gefuellten_Seiten_Generationen_je_Sekunde_und_Pause()
 		{
 			var T = Theaterstart(out var K);
