@@ -514,9 +514,10 @@ namespace CLS
 			{
 				COLORLIFESOUND o = Owner as COLORLIFESOUND;
 				COLORLIFESOUND clOwner = null;
-				if (e.CloseReason == CloseReason.FormOwnerClosing)
+				ALMEZO_THEATER theater = Owner.MdiParent as ALMEZO_THEATER;
+				if (e.CloseReason == CloseReason.FormOwnerClosing && theater != null)
 				{
-					foreach (Form Kind in Owner.MdiParent.MdiChildren)
+					foreach (Form Kind in theater.MdiChildren)
 					{
 						if (Kind is COLORLIFESOUND clChild && clChild != o)
 							clOwner = clChild;
@@ -535,16 +536,18 @@ namespace CLS
 					Owner.Activate();
 					o.Close();
 				}
-				else
+				else if (theater != null)
 				{
-					if (Owner.MdiParent is ALMEZO_THEATER theater)
-						theater.TheaterGlobals.CLS_Darstellung_Dialog = null;
-					foreach (Form Kind in Owner.MdiParent.MdiChildren)
+					theater.TheaterGlobals.CLS_Darstellung_Dialog = null;
+					foreach (Form Kind in theater.MdiChildren)
 					{
 						if (Kind is COLORLIFESOUND clChild)
 							clChild.Darstellung_Dialog = null;
 					}
 				}
+				// ohne Theater lässt nur das eigene Fenster den Dialog los
+				else
+					o.Darstellung_Dialog = null;
 			}
 			catch (Exception ex)
 			{

@@ -314,7 +314,7 @@ namespace CLifeS.Tests
 		}
 
 		[Fact]
-		public void Darstellungsdialog_zeigt_Palettentitel_und_Klangpositionen_und_laesst_das_Theater_los()
+		public void Darstellungsdialog_zeigt_Palettentitel_und_Klangpositionen_geht_weiter_und_wird_mit_und_ohne_Theater_losgelassen()
 		{
 			var T = Theaterstart(out var K);
 			try
@@ -332,14 +332,32 @@ namespace CLifeS.Tests
 				Warten(() => D.Zuhörer_Z_Label.Text == "6");
 				Assert.Equal("1", D.Sounds_X_Label.Text);
 
+				// schließt der Besitzer, geht der Dialog an das andere Fenster im Theater
+				var K2 = new COLORLIFESOUND { MdiParent = T };
+				K2.Show();
+				K.Close();
+				Application.DoEvents();
+				Assert.Same(K2, D.Owner);
+				Assert.Same(D, K2.Darstellung_Dialog);
+
 				Kontrolle<Button>(D, "OK").PerformClick();
 				Application.DoEvents();
 				Assert.Null(T.TheaterGlobals.CLS_Darstellung_Dialog);
-				Assert.Null(K.Darstellung_Dialog);
+				Assert.Null(K2.Darstellung_Dialog);
 			}
 			finally
 			{
 				Schliessen(T);
+			}
+			// ohne Theater lässt das eigene Fenster den Dialog los
+			using (var P = new Programm())
+			{
+				P.G.ProgrammMenueItems[4].PerformClick();
+				Application.DoEvents();
+				Kontrolle<Button>(P.F.Darstellung_Dialog, "OK").PerformClick();
+				Application.DoEvents();
+				Assert.Null(P.F.Darstellung_Dialog);
+				Assert.Equal("", P.Fehlerprotokoll());
 			}
 		}
 
