@@ -596,27 +596,32 @@ namespace CLS
             if (CLSGlobals.RRIndex == Rechenregel_ComboBox.SelectedIndex) { return; }
 
             BGlobals.BPrj.ThreadSynchroStart();
-
-            string _rr = Rechenregel_ComboBox.SelectedItem.ToString();
-            // RREingUmw takes the selected rule text and fills RRLeben and RRNeue by ref. Only
-            // when it returns true is the index committed and the state flags below cleared.
-            if (CLSGlobals.ColorLIFESound.CLSProcs.RREingUmw(ref CLSGlobals.RRLeben, ref CLSGlobals.RRNeue, _rr))
+            try
             {
-                CLSGlobals.RRIndex = Rechenregel_ComboBox.SelectedIndex;
-                CLSGlobals.Ende = false;
-                CLSGlobals.konstant = false;
-                CLSGlobals.alternierend = false;
+                string _rr = Rechenregel_ComboBox.SelectedItem.ToString();
+                // RREingUmw takes the selected rule text and fills RRLeben and RRNeue by ref. Only
+                // when it returns true is the index committed and the state flags below cleared.
+                if (CLSGlobals.ColorLIFESound.CLSProcs.RREingUmw(ref CLSGlobals.RRLeben, ref CLSGlobals.RRNeue, _rr))
+                {
+                    CLSGlobals.RRIndex = Rechenregel_ComboBox.SelectedIndex;
+                    CLSGlobals.Ende = false;
+                    CLSGlobals.konstant = false;
+                    CLSGlobals.alternierend = false;
 
-                RRLeben_TextBox.Text = CLSGlobals.RRAlpha_Leben;
-                RRNeue_TextBox.Text = CLSGlobals.RRAlpha_Neue;
-                RRKommentar_TextBox.Text = CLSGlobals.RRAlpha_Kommentar;
+                    RRLeben_TextBox.Text = CLSGlobals.RRAlpha_Leben;
+                    RRNeue_TextBox.Text = CLSGlobals.RRAlpha_Neue;
+                    RRKommentar_TextBox.Text = CLSGlobals.RRAlpha_Kommentar;
+                }
+                else
+                {
+                    // Rejected rule: the list goes back to the active one.
+                    Rechenregel_ComboBox.SelectedIndex = CLSGlobals.RRIndex;
+                }
             }
-            else
+            finally
             {
-                // Rejected rule: the list goes back to the active one.
-                Rechenregel_ComboBox.SelectedIndex = CLSGlobals.RRIndex;
+                BGlobals.BPrj.ThreadSynchroEnde();
             }
-            BGlobals.BPrj.ThreadSynchroEnde();
         }
     }
     #pragma warning restore IDE0068

@@ -910,7 +910,7 @@ namespace CLS
         /// </summary>
         private void Klangtakt_TrackBar_ValueChanged(object sender, EventArgs e)
         {
-            if (KlangInit || CLSGlobals.ClKlangtakt == Klangtakt_TrackBar.Value)
+            if (KlangInit || CLSGlobals.ClKlangtakt == Takt_Variable(Klangtakt_TrackBar.Value))
                 return;
 
             try
@@ -952,13 +952,13 @@ namespace CLS
         /// <returns> 1/10 Sliderstand</returns>
         private int Takt_Sliderposition(int Taktvariable)
         {
-            // lege oberes Limit fest
-            if (Taktvariable > CLSGlobals.TAKTVAR_TABELLE[10])
-                Taktvariable = CLSGlobals.TAKTVAR_TABELLE[10];
+            // lege oberes Limit fest: knapp unter Eintrag 10, so endet die Sliderposition bei 999
+            if (Taktvariable >= CLSGlobals.TAKTVAR_TABELLE[10])
+                Taktvariable = CLSGlobals.TAKTVAR_TABELLE[10] - 1;
 
             // im Stützwertbereich einordnen
             int stuetz = 0;
-            // This is the inverse of Takt_Variable. Tempos above entry 10 are clamped first. The
+            // This is the inverse of Takt_Variable. Tempos from entry 10 on are clamped first. The
             // loop stops at the first entry not below the tempo, and the step back gives the lower
             // entry of that segment, so the table must ascend. With entries 20 and 40 at index 3
             // and 4, tempo 30 gives 300 + 10 * 100 / 20 = 350. Truncation in both directions can

@@ -155,7 +155,7 @@ namespace CLS
             // SoundsInit is true while the Enter handler moves the slider, so loading a sound's
             // volume neither writes it back nor passes it to DSound. ClSoundsFocusNr must be 1 to
             // 24 here.
-            if ((SoundsInit==true) || (CLSGlobals.ClSoundsLautstaerke[CLSGlobals.ClSoundsFocusNr - 1] == Lautstaerke_TrackBar.Value))
+            if ((SoundsInit==true) || (CLSGlobals.ClSoundsLautstaerke[CLSGlobals.ClSoundsFocusNr - 1] == Lautstaerke_Variable(Lautstaerke_TrackBar.Value)))
             {
                 return;
             }

@@ -218,7 +218,7 @@ namespace CLS
                     // has to fall inside it, or the Value setter throws and the catch below logs
                     // it.
                     Lautstaerke_TrackBar.SetRange(-99, 0);
-                    Lautstaerke_TrackBar.TickFrequency = -10;
+                    Lautstaerke_TrackBar.TickFrequency = 10;
                     Lautstaerke_TrackBar.Value = Lautstaerke_Sliderposition(CLSGlobals.ClSoundsLautstaerke[0]);
 
                     // A theme outside 1 to 4 leaves all theme buttons as they were.

@@ -1460,7 +1460,8 @@ namespace CLS
             GestaltenDlg_Texte[MO.dtFRA, 4, 2] = "";
 
             GestaltenDlg_Texte[MO.dtFRA, 5, 0] = "Vie";
-            GestaltenDlg_Texte[MO.dtFRA, 5, 1] = "portez s'il vous plaît une valeur de 0 à 511 pour ”Vie”. (-> ?-Aide)Ces valeurs sont " +
+            GestaltenDlg_Texte[MO.dtFRA, 5, 1] = "portez s'il vous plaît une valeur de 0 à 511 pour ”Vie”. (-> ?-Aide)";
+            GestaltenDlg_Texte[MO.dtFRA, 5, 2] = "Ces valeurs sont " +
                 "additionnées à l'information d'une nouvelle règle de calcul aux valeurs existantes de la vie et nouveau." +
                 "\n\nLes valeurs de vie raisonnables pour le fait de former micro-organismes " +
                 "devraient être dans le domaine de 0 à 4 et pour le fait de chercher après nouvelles " +
@@ -1468,8 +1469,6 @@ namespace CLS
                 "Pour les recherches, le Checkmark ”accidentel dans ce domaine”, éloigner.\nLa valeur " +
                 "sous le nouveau peut être plus grande et devient appliquer d'abord pour l'information de la nouvelle" +
                 " règle de calcul, si le Checkbox ”accidentel dans ce domaine” est démarqué.";
-            // Kind 2 of row 5 is "" in this language.
-            GestaltenDlg_Texte[MO.dtFRA, 5, 2] = "";
 
             GestaltenDlg_Texte[MO.dtFRA, 6, 0] = "Nouveau";
             GestaltenDlg_Texte[MO.dtFRA, 6, 1] = "entrée pour ”Nouveau” une valeur de 0 à 255. (-> ?-Aide)";

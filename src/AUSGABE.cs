@@ -698,7 +698,7 @@ namespace CLS
 							{
 								for (fiktZ = 0; fiktZ < verdZ; fiktZ++)
 								{
-									CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, BGlobals.GDIPlus, MittelwertEbenen, ZellenKoordHz, true, ZellenFarbe[fiktZ], MindsAlter, false);
+									CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, GDIAusgabe, MittelwertEbenen, ZellenKoordHz, true, ZellenFarbe[fiktZ], MindsAlter, false);
 								}
 							}
 							else CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, GDIAusgabe, MittelwertEbenen, ZellenKoordHz, true, Farbe, MindsAlter, false);
@@ -942,7 +942,7 @@ namespace CLS
 						KehrwertAnzDivisor = (float)0.8;
 					else if (var_Zellen_d >= (float)2.7)
 						KehrwertAnzDivisor = (float)0.7;
-					else if (var_Zellen_d >= 2.6)
+					else if (var_Zellen_d >= (float)2.6)
 						KehrwertAnzDivisor = (float)0.6;
 					else if (var_Zellen_d >= (float)2.5)
 						KehrwertAnzDivisor = (float)0.5;
@@ -1064,10 +1064,10 @@ namespace CLS
 						int ZeilenAnzK = Zeilen_Anz;
 						for (SpaltenZ = 0; SpaltenZ < ZeilenAnzHzK; SpaltenZ++)
 						{
-							// The sample walks diagonally: the row advances while spalteK is below
-							// SpaltenAnzK, and ZeilenAnzK stops the walk at the rows still left in
-							// the window.
-							CMatrX = CLifeS_AUSGABE.MatrixX[MatrixX_Index + SpaltenAnzHzK + spalteK * MatrixSpalten];
+							// The sample walks the band: down column SpaltenAnzHzK while spalteK is
+							// below SpaltenAnzK, then left along that row as SpaltenAnzK falls, and
+							// ZeilenAnzK stops the walk at the rows still left in the window.
+							CMatrX = CLifeS_AUSGABE.MatrixX[MatrixX_Index + SpaltenAnzK + spalteK * MatrixSpalten];
 							if ((CMatrX & 128) != 0)
 							{
 								TeilerZellenfarbeAnz++;

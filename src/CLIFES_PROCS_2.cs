@@ -29,12 +29,17 @@ namespace CLS
 					var MousePos = new Point();
 					MousePos.X = mea.X;
 					MousePos.Y = mea.Y;
+					Point CursorPos = CLSGlobals.CursorPos;
 
 					// In graphics mode 204, positions right of ClHalbe2 are folded back by
-					// ClHalbe2 onto the same cell grid as the left half.
+					// ClHalbe2 onto the same cell grid as the left half, the stored cursor
+					// position as well.
 					if (CLSGlobals.Grafikmodus == 204) {
 						if (MousePos.X >= CLSGlobals.ClHalbe2) {
 							MousePos.X -= CLSGlobals.ClHalbe2;
+						}
+						if (CursorPos.X >= CLSGlobals.ClHalbe2) {
+							CursorPos.X -= CLSGlobals.ClHalbe2;
 						}
 					}
 					if (MousePos.X < 0) {
@@ -49,21 +54,21 @@ namespace CLS
 					if (CLSGlobals.ZPGr < 0) {
 						CLSGlobals.MausZellenPos.X = CLSGlobals.MatrAusgNp.X + MousePos.X * -CLSGlobals.ZPGr;
 						CLSGlobals.MausZellenPos.Y = CLSGlobals.MatrAusgNp.Y + MousePos.Y * -CLSGlobals.ZPGr;
-						lastCurPosZellPos.X = CLSGlobals.MatrAusgNp.X + CLSGlobals.CursorPos.X * -CLSGlobals.ZPGr;
-						lastCurPosZellPos.Y = CLSGlobals.MatrAusgNp.Y + CLSGlobals.CursorPos.Y * -CLSGlobals.ZPGr;
+						lastCurPosZellPos.X = CLSGlobals.MatrAusgNp.X + CursorPos.X * -CLSGlobals.ZPGr;
+						lastCurPosZellPos.Y = CLSGlobals.MatrAusgNp.Y + CursorPos.Y * -CLSGlobals.ZPGr;
 					} else {
 						// ZPGr 0..3 uses the fractional cell size Zellen_d. From 4 on, pixels are
 						// divided by ZPGr as whole cells.
 						if (CLSGlobals.ZPGr < 4) {
 							CLSGlobals.MausZellenPos.X = CLSGlobals.MatrAusgNp.X + (int)(MousePos.X / CLSGlobals.Zellen_d);
 							CLSGlobals.MausZellenPos.Y = CLSGlobals.MatrAusgNp.Y + (int)(MousePos.Y / CLSGlobals.Zellen_d);
-							lastCurPosZellPos.X = CLSGlobals.MatrAusgNp.X + (int)(CLSGlobals.CursorPos.X / CLSGlobals.Zellen_d);
-							lastCurPosZellPos.Y = CLSGlobals.MatrAusgNp.Y + (int)(CLSGlobals.CursorPos.Y / CLSGlobals.Zellen_d);
+							lastCurPosZellPos.X = CLSGlobals.MatrAusgNp.X + (int)(CursorPos.X / CLSGlobals.Zellen_d);
+							lastCurPosZellPos.Y = CLSGlobals.MatrAusgNp.Y + (int)(CursorPos.Y / CLSGlobals.Zellen_d);
 						} else {
 							CLSGlobals.MausZellenPos.X = CLSGlobals.MatrAusgNp.X + MousePos.X / CLSGlobals.ZPGr;
 							CLSGlobals.MausZellenPos.Y = CLSGlobals.MatrAusgNp.Y + MousePos.Y / CLSGlobals.ZPGr;
-							lastCurPosZellPos.X = CLSGlobals.MatrAusgNp.X + CLSGlobals.CursorPos.X / CLSGlobals.ZPGr;
-							lastCurPosZellPos.Y = CLSGlobals.MatrAusgNp.Y + CLSGlobals.CursorPos.Y / CLSGlobals.ZPGr;
+							lastCurPosZellPos.X = CLSGlobals.MatrAusgNp.X + CursorPos.X / CLSGlobals.ZPGr;
+							lastCurPosZellPos.Y = CLSGlobals.MatrAusgNp.Y + CursorPos.Y / CLSGlobals.ZPGr;
 						}
 					}
 

@@ -664,7 +664,7 @@ namespace CLS
 					if (CLSGlobals.ClKlangthema >= 603 && CLSGlobals.ClKlangthema <= 606) {
 						CLSGlobals.ClKlangthema -= 602;
 					}
-					if (CLSGlobals.ClKlangthema < 0 || CLSGlobals.ClKlangthema > 4) {
+					if (CLSGlobals.ClKlangthema < 1 || CLSGlobals.ClKlangthema > 4) {
 						CLSGlobals.ClKlangthema = 1;
 					}
 					// The sound theme is applied only while sound output is active.

@@ -55,11 +55,13 @@ namespace CLS
 					// nach Keyname in diesem Bereich suchen
 					// Zeile nach [ für Anfang nächster Applicationname suchen
 					// Ggf. vorhandene Leerzeichen ignorieren
+					// Only a whole line "KeyName=" counts, so neither a longer key that contains
+					// the name nor the header nor a value is taken for it.
 					j = Datei_Buffer.IndexOf("[", i + 1);
 					if (j > i) {
-						t = Datei_Buffer.IndexOf(p_KeyName, i, j - i);
+						t = Datei_Buffer.IndexOf("\n" + p_KeyName + "=", i, j - i);
 					} else {
-						t = Datei_Buffer.IndexOf(p_KeyName, i);
+						t = Datei_Buffer.IndexOf("\n" + p_KeyName + "=", i);
 					}
 					// Only a match after position 0 counts as found. A key can never sit at offset
 					// 0 because the section header precedes it.
@@ -70,7 +72,7 @@ namespace CLS
 				p_KeyString.Clear(); //Inhalt der Stringdaten löschen
 				if (bFlagApplicationIdentifier & bFlagKeyIdentifier) {
 					//Applicationname wie auch Keyname gefunden. Jetzt KeyString erzeugen.
-					t = t + p_KeyName.Length + 1;
+					t = t + p_KeyName.Length + 2;
 					// Zeichen aus Datei_Buffer in p_KeyString packen so lange bis Zeilenende, p_Buffersize
 					// oder Ende von Datei_Buffer erreicht ist.
 					for (i = 0; i < p_Buffersize && t < Datei_Buffer.Length && Datei_Buffer[t] != '\n' && Datei_Buffer[t] != '\r'; i++, t++) {
@@ -160,10 +162,11 @@ namespace CLS
 					// Falls [ da ---> dieses suchen. Falls nicht  ist Section
 					// am Dateiende oder einzige Section
 					// KeyName im Abschnitt suchen
+					// Only a whole line "KeyName=" counts, as in GetPPString.
 					if (j > i) {
-						t = Datei_IO.IndexOf(p_KeyName, i, j - i);
+						t = Datei_IO.IndexOf("\n" + p_KeyName + "=", i, j - i);
 					} else {
-						t = Datei_IO.IndexOf(p_KeyName, i);
+						t = Datei_IO.IndexOf("\n" + p_KeyName + "=", i);
 					}
 					if (t > 0) {
 						bFlagKeyIdentifier = true;
@@ -171,7 +174,7 @@ namespace CLS
 				}
 				if (bFlagApplicationIdentifier & bFlagKeyIdentifier) {
 					// Wenn gefunden Patchposition setzen
-					t = t + p_KeyName.Length + 1;
+					t = t + p_KeyName.Length + 2;
 				} else if (bFlagApplicationIdentifier && !bFlagKeyIdentifier) {
 					// Wenn Appl gefunden aber nicht Key
 					// dann einfügen am Ende der Section
@@ -282,11 +285,10 @@ namespace CLS
 			int RV = Color1.R;
 			int GV = Color1.G;
 			int BV = Color1.B;
-			// A factor above 1 overflows 255, and the mask keeps only the low byte. Example: 200 *
-			// 2 = 400 ends up as 144.
-			RV = (((int)(RV * Faktor)) << 16) & 0x00FF0000;
-			GV = (((int)(GV * Faktor)) << 8) & 0x0000FF00;
-			BV = (((int)(BV * Faktor))) & 0x000000FF;
+			// A factor above 1 saturates at 255. Example: 200 * 2 = 400 ends up as 255.
+			RV = (Math.Min((int)(RV * Faktor), 255) << 16) & 0x00FF0000;
+			GV = (Math.Min((int)(GV * Faktor), 255) << 8) & 0x0000FF00;
+			BV = (Math.Min((int)(BV * Faktor), 255)) & 0x000000FF;
 			return Color.FromArgb(AV | RV | GV | BV);
 		}
 
@@ -336,9 +338,8 @@ namespace CLS
 		public Color Color_ADiv(Color Color1, float Divisor)
 		{
 			if (Divisor == 0f)return Color1;
-			// The alpha result is unmasked here too. A divisor between 0 and 1 can push it above
-			// 255.
-			int AV = ((int)(Color1.A / Divisor)) << 24;
+			// A divisor between 0 and 1 would push the alpha above 255, so it saturates at 255.
+			int AV = Math.Min((int)(Color1.A / Divisor), 255) << 24;
 			int RV = Color1.R << 16;
 			int GV = Color1.G << 8;
 			int BV = Color1.B;

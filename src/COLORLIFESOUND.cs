@@ -144,6 +144,7 @@ Programm_Init(
             // uses the same condition, so that flag decides the layout of everything after it.
             if (CLSGlobals.Gestalten)
                 {
+                CLSGlobals.Gestaltungsablauf_Dateiname.Clear();
                 CLSGlobals.Gestaltungsablauf_Dateiname.Insert(0, sr.ReadString());
                 CLSGlobals.Gen0_RRLeben = sr.ReadInt32();
                 CLSGlobals.Gen0_RRNeue = sr.ReadInt32();
@@ -178,12 +179,14 @@ Programm_Init(
                 {
                 CLSGlobals.ZPalAnwender[i] = Color.FromArgb(sr.ReadInt32());
                 }
+            CLSGlobals.Pal_Dateiname.Clear();
             CLSGlobals.Pal_Dateiname.Insert(0, sr.ReadString());
             // A stored name of zero or one character counts as no palette file.
             if (CLSGlobals.Pal_Dateiname.Length <= 1)
                 {
                 CLSGlobals.Pal_Dateiname.Remove(0, CLSGlobals.Pal_Dateiname.Length);
                 }
+            CLSGlobals.Pal_Dateititel.Clear();
             CLSGlobals.Pal_Dateititel.Insert(0, CLSGlobals.Pal_Dateiname.ToString());
             // The title is the palette path with the program folder removed. That is why
             // ProgOrdnerpfad must be set before reading.
@@ -212,6 +215,7 @@ Programm_Init(
             if (CLSGlobals.ClSounds < 0 || CLSGlobals.ClSounds > 16777215) CLSGlobals.ClSounds = 1;
             CLSGlobals.ClKlangthema = sr.ReadInt32();
             if (CLSGlobals.ClKlangthema < 1 || CLSGlobals.ClKlangthema > 4) CLSGlobals.ClKlangthema = 1;
+            CLSGlobals.Klang_Dateiname.Clear();
             CLSGlobals.Klang_Dateiname.Insert(0, sr.ReadString());
             if (CLSGlobals.Klang_Dateiname.Length <= 1)
                 {
@@ -1219,6 +1223,13 @@ OnClosed(EventArgs e)
         CLifeSTimer.Tick -= new System.EventHandler(CLifeSTimer_Proc);
         CLifeSTimer.Dispose();
         CLifeSTimer = null;
+        }
+    if (CLSGlobals.Blinker)
+        {
+        CLSGlobals.BlinkerTimer.Enabled = false;
+        CLSGlobals.BlinkerTimer.Elapsed -= new ElapsedEventHandler(this.BlinkerTimerHandler);
+        CLSGlobals.BlinkerTimer.Dispose();
+        CLSGlobals.Blinker = false;
         }
     if (CLSGlobals.DSound != null)
         {

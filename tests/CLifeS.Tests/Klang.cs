@@ -197,7 +197,7 @@ namespace CLifeS.Tests
 		}
 
 		[Fact]
-		public void Lautstaerkeregler_folgt_der_LAUTSTAERKE_TABELLE()
+		public void Lautstaerke_und_Taktregler_folgen_ihren_Tabellen()
 		{
 			using (var F = Starten())
 			using (var D = new ABLAUF_DIALOG(F.CLSGlobals, F.BGlobals))
@@ -214,6 +214,13 @@ namespace CLifeS.Tests
 
 				Regler.Value = -99;                     // neun Zehntel von Stufe 9 nach Stufe 10
 				Assert.Equal(T[9] + 9 * (T[10] - T[9]) / 10, F.CLSGlobals.DSound.Sounds[1].Volume);
+
+				// ein Takt ab dem letzten Tabelleneintrag steht am Ende des Taktreglers
+				F.CLSGlobals.ClKlangtakt = F.CLSGlobals.TAKTVAR_TABELLE[10];
+				D.Klang_Init(true, false);
+				var Takt = (TrackBar)typeof(ABLAUF_DIALOG).GetField("Klangtakt_TrackBar",
+					BindingFlags.NonPublic | BindingFlags.Instance).GetValue(D);
+				Assert.Equal(999, Takt.Value);
 			}
 		}
 	}

@@ -70,6 +70,11 @@ namespace CLifeS.Tests
 				P.G.Mindestzeit = 7; P.G.Schrittweite = 3; P.G.PalettenListenIndex = 5;
 				P.G.ClKlangmodus = 4; P.G.ClKlangtiefe = 150; P.G.ClSoundsLautstaerke[2] = -500;
 				P.F.BGlobals.User_Language = 2;
+				P.G.Gestalten = true;
+				P.G.RRDateiname.Append(Path.Combine(Programm.Ordner, "Rechnen", "Start.rr"));
+				P.G.Gestaltungsablauf_Dateiname.Append("ABC.Gen");
+				P.G.Pal_Dateiname.Append("Regenbogen.pal");
+				P.G.Klang_Dateiname.Append("Klang.Klg");
 				P.F.Close();
 			}
 			var Datei = new FileInfo(Path.Combine(Programm.Ordner, "Init_Daten", "CLifeS_Daten.bin"));
@@ -80,6 +85,13 @@ namespace CLifeS.Tests
 				Assert.Equal(1, P.G.ClKlangtiefe);                      // außerhalb 0..99
 				Assert.Equal(2, P.F.BGlobals.User_Language);
 				Assert.Equal("1. " + CLIFES_TEXTE.ProjektTexte[1, 3], P.F.Text);
+
+				// erneutes Lesen ersetzt die Dateinamen (Gestalten nur in der Vollversion)
+				P.F.BGlobals.TESTVERSION = false;
+				P.F.Programm_Init(1, @"\Init_Daten\Basis_Daten.bin");
+				P.F.Programm_Init(1, @"\Init_Daten\Basis_Daten.bin");
+				Assert.Equal(new[] { "ABC.Gen", "Regenbogen.pal", "Regenbogen.pal", "Klang.Klg" }, new[] { P.G.Gestaltungsablauf_Dateiname.ToString(),
+					P.G.Pal_Dateiname.ToString(), P.G.Pal_Dateititel.ToString(), P.G.Klang_Dateiname.ToString() });
 				Assert.Equal("", P.Fehlerprotokoll());
 			}
 		}

@@ -89,6 +89,16 @@ namespace CLifeS.Tests
 				Assert.Equal("X: " + (P.G.MatrAusgNp.X + 3), P.G.CLifeS_StBar.Panels[5].Text);
 				Assert.Equal(new Point(3, 2), P.G.Gen_0_Koord[0]);
 
+				// In Grafikmodus 204 wird auch die gemerkte Klickposition der rechten Hälfte
+				// gefaltet: Ziehen in derselben Zelle klickt nicht noch einmal.
+				P.G.Grafikmodus = 204; P.G.ClHalbe2 = 100;
+				P.G.CursorPos = new Point(135, 25);
+				P.F.BGlobals.Pause = false;
+				P.F.CLSProcs.Mausbewegung(new MouseEventArgs(MouseButtons.Left, 0, 136, 26, 0));
+				P.F.BGlobals.Pause = true;
+				Assert.False(P.G.LMTaste);
+				P.G.Grafikmodus = (int)CLS.CLifeS.GRAFIK_MODUS.CompLIFE;
+
 				P.F.CLSProcs.RMausTaste(new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
 				Assert.False(P.G.GenNull);
 				P.Durchlaeufe(() => P.G.Aktion == 1, 10);
@@ -148,6 +158,29 @@ namespace CLifeS.Tests
 				Assert.Equal(Math.Min(P.F.BGlobals.VSProps.Maximum, Y + P.F.BGlobals.VSProps.LargeChange), P.G.MatrAusgNp.Y);
 				P.Taste(Keys.Home);
 				Assert.Equal(P.F.BGlobals.VSProps.Minimum, P.G.MatrAusgNp.Y);
+			}
+			// Dezimale Zellengrößen unter 4 Pixeln: Farbmischung 2 zeichnet in die Bitmap der
+			// Ausgabe, und unter einem halben Pixel zählt das ganze Feld, das ein Pixel zeigt.
+			using (var P = new Programm())
+			{
+				P.Gestalten(Gleiter);
+				P.F.BGlobals.TESTVERSION = false;
+				P.G.Dezimaler_Z_d = true; P.G.Farbmischung = 2;
+				P.Taste(Keys.D2);
+				P.Durchlaeufe(() => P.G.Aktion == 1 && !P.G.Ausgabezwang, 50, false);
+				P.Generationen(1);
+				Assert.Equal(2, P.G.ZPGr);
+				var B = P.F.BGlobals.BasisBitmap;
+				int Hgr = P.G.ZellenPal[0].ToArgb();
+				Assert.Contains(Enumerable.Range(0, B.Width * B.Height), i => B.GetPixel(i % B.Width, i / B.Width).ToArgb() != Hgr);
+
+				var C = P.F.CLifeS;
+				P.G.Zellen_d = 1f / 3;
+				Array.Clear(C.MatrixX, 0, C.MatrixX.Length);
+				int Feld = C.MatrixSpalten + 1;
+				C.MatrixX[Feld + 2 * C.MatrixSpalten] = 3 << 8 | 128;     // unten links im 3x3-Feld
+				var Farben = new Color[9];
+				Assert.Equal(3 << 8 | 128, C.Fiktives_Matrixfeld(Feld, 0, out _, ref Farben, out _, 3, C.MatrixSpalten));
 			}
 		}
 

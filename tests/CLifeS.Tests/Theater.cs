@@ -261,6 +261,11 @@ namespace CLifeS.Tests
 				typeof(CLIFES_PROCS).GetMethod("WritePPString", Hilfe).Invoke(K.CLSProcs,
 					new object[] { "Klang", "Modus", new StringBuilder(G.ClKlangmodus.ToString()), Datei });
 				Assert.Equal(2, typeof(CLIFES_PROCS).GetMethod("GetPPInt", Hilfe).Invoke(K.CLSProcs, new object[] { "Klang", "Modus", 1, Datei }));
+				// ein Schlüssel, dessen Name in einem früheren steckt, hat seine eigene Zeile
+				foreach (var (Name, Wert) in new[] { ("VOL10", "-500"), ("VOL1", "-300") })
+					typeof(CLIFES_PROCS).GetMethod("WritePPString", Hilfe).Invoke(K.CLSProcs, new object[] { "Klang", Name, new StringBuilder(Wert), Datei });
+				Assert.Equal(-300, typeof(CLIFES_PROCS).GetMethod("GetPPInt", Hilfe).Invoke(K.CLSProcs, new object[] { "Klang", "VOL1", 0, Datei }));
+				Assert.Equal(-500, typeof(CLIFES_PROCS).GetMethod("GetPPInt", Hilfe).Invoke(K.CLSProcs, new object[] { "Klang", "VOL10", 0, Datei }));
 			}
 			finally
 			{
