@@ -168,11 +168,16 @@ namespace CLifeS.Tests
 				P.G.Dezimaler_Z_d = true; P.G.Farbmischung = 2;
 				P.Taste(Keys.D2);
 				P.Durchlaeufe(() => P.G.Aktion == 1 && !P.G.Ausgabezwang, 50, false);
-				P.Generationen(1);
-				Assert.Equal(2, P.G.ZPGr);
-				var B = P.F.BGlobals.BasisBitmap;
-				int Hgr = P.G.ZellenPal[0].ToArgb();
-				Assert.Contains(Enumerable.Range(0, B.Width * B.Height), i => B.GetPixel(i % B.Width, i / B.Width).ToArgb() != Hgr);
+				P.F.ThreadSynchroStart();                   // kein Bild des Arbeitsthreads vor der Prüfung
+				try
+				{
+					P.Generationen(1);
+					Assert.Equal(2, P.G.ZPGr);
+					var B = P.F.BGlobals.BasisBitmap;
+					int Hgr = P.G.ZellenPal[0].ToArgb();
+					Assert.Contains(Enumerable.Range(0, B.Width * B.Height), i => B.GetPixel(i % B.Width, i / B.Width).ToArgb() != Hgr);
+				}
+				finally { P.F.ThreadSynchroEnde(); }
 
 				var C = P.F.CLifeS;
 				P.G.Zellen_d = 1f / 3;
