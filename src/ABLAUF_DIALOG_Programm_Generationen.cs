@@ -598,10 +598,9 @@ namespace CLS
             BGlobals.BPrj.ThreadSynchroStart();
             try
             {
-                string _rr = Rechenregel_ComboBox.SelectedItem.ToString();
                 // RREingUmw takes the selected rule text and fills RRLeben and RRNeue by ref. Only
                 // when it returns true is the index committed and the state flags below cleared.
-                if (CLSGlobals.ColorLIFESound.CLSProcs.RREingUmw(ref CLSGlobals.RRLeben, ref CLSGlobals.RRNeue, _rr))
+                if (CLSGlobals.ColorLIFESound.CLSProcs.RREingUmw(ref CLSGlobals.RRLeben, ref CLSGlobals.RRNeue, Rechenregel_ComboBox.SelectedItem.ToString()))
                 {
                     CLSGlobals.RRIndex = Rechenregel_ComboBox.SelectedIndex;
                     CLSGlobals.Ende = false;

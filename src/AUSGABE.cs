@@ -649,7 +649,7 @@ namespace CLS
 			SpaltenAnzHz = SpaltenAnz;
 			// Below 4 pixels per cell, each visible cell is built from several matrix cells by
 			// Fiktives_Matrixfeld.
-			if (CLSGlobals.Zellen_d < (float)4)
+			if (CLSGlobals.Zellen_d < 4)
 			{
 				int ColorAnz;
 				if (CLSGlobals.ZPGr >= -3)
@@ -707,7 +707,7 @@ namespace CLS
 						{                                               // Zellen breiter, als Originalpixel groß
 							SpaltenAnzHz += CLSGlobals.ZPGr;
 							ISpalte -= CLSGlobals.ZPGr;
-							MatrixXIndex -= CLSGlobals.ZPGr; ;
+							MatrixXIndex -= CLSGlobals.ZPGr;
 						}
 						else
 						{
@@ -732,7 +732,7 @@ namespace CLS
 						CMatrX = CLifeS_AUSGABE.MatrixX[MatrixXIndex];
 						if ((CMatrX & 128) != 0)
 						{
-							if (CLSGlobals.Zellen_d > (float)1)
+							if (CLSGlobals.Zellen_d > 1)
 							{
 								if (CLSGlobals.Grafikmodus == (int)CLifeS.GRAFIK_MODUS.CompLIFE_DiKo || CLSGlobals.Grafikmodus == (int)CLifeS.GRAFIK_MODUS.CompLIFE)
 								{

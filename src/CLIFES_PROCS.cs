@@ -261,8 +261,6 @@ namespace CLS
 				// beyond that falls back to 0.
 				if (CLSGlobals.PalettenListenIndex > Palettenanzahl + 8) {
 					CLSGlobals.PalettenListenIndex = 0;
-				} else {
-					CLSGlobals.PalettenListenIndex = CLSGlobals.PalettenListenIndex;
 				}
 			} catch (Exception ex) {
 				BGlobals.BPrj.Ausnahmeprotokollierung(ex, true);
@@ -425,8 +423,8 @@ namespace CLS
 				// Height is one sixteenth of the smaller window side, limited to 16..36. Example:
 				// 640x480 gives 30 pixels, a 18 pt font and a 630 pixel threshold for long labels.
 				int StBar_Breite = Math.Min(BPrj.Width, BPrj.Height);
-				StBar.Height = Math.Max((int)16, StBar_Breite / 16);
-				StBar.Height = Math.Min((int)36, StBar.Height);
+				StBar.Height = Math.Max(16, StBar_Breite / 16);
+				StBar.Height = Math.Min(36, StBar.Height);
 				StBar.Width = BPrj.ClientSize.Width;
 				StBar.Font = new Font("Arial", StBar.Height - 0.4f * StBar.Height, FontStyle.Bold);
 				StBar.Visible = true;

@@ -640,13 +640,10 @@ namespace CLS
 				RRFehler = true;
 				return;
 			}
-#pragma warning disable 219
 			for (i = Startzahl; i <= Zahl; ++i) {
-				int LogMal = 1;
-				RRVs |= (LogMal << Startzahl);
+				RRVs |= 1 << Startzahl;
 				++Startzahl;
 			}
-#pragma warning restore 219
 		}//Private sub
 
 		public bool RRNum_zu_RRAlpha(string RRNum, ref string RRAlpha_Leben, ref string RRAlpha_Neue, ref string RRAlpha_Kommentar)
@@ -691,7 +688,6 @@ namespace CLS
 			do {
 				int RRZiffer_Len, RRZ;
 				string RRWandl;
-				RRZiffer_Len = 0;
 				for (RRZiffer_Len = 0; RRZiffer_Len < RRZiffer.Length; RRZiffer_Len++) {
 					if (!(Char.IsDigit(RRZiffer[RRZiffer_Len])))break;
 				}

@@ -411,7 +411,7 @@ int User_Language)
         if (InvokeRequired)
           {
           ErzeugeFormMenuesDelegate d = new ErzeugeFormMenuesDelegate(ErzeugeFormMenues);
-          BeginInvoke((Delegate)d, 
+          BeginInvoke(d, 
             new object[] {BasisHauptMenue, BasisKontextMenue, User_Language});
           return;
           }
@@ -458,9 +458,6 @@ int User_Language)
 
         if (!BGlobals.Pause)
             {
-            CLSGlobals.GenNull = CLSGlobals.GenNull;
-            CLSGlobals.AktGen = CLSGlobals.AktGen;
-            CLSGlobals.DS_Art = CLSGlobals.DS_Art;
             if (CLSGlobals.GenNull || CLSGlobals.AktGen)
                 {
                 BGlobals.FormPanel.Cursor = Cursors.Cross;
@@ -797,7 +794,7 @@ BlinkerTimerHandler (Object sender, ElapsedEventArgs e)
         if (InvokeRequired)
           {
           BlinkerTimerDelegate d = new BlinkerTimerDelegate(BlinkerTimerHandler);
-          BeginInvoke((Delegate)d, new object[] {sender, e});
+          BeginInvoke(d, new object[] {sender, e});
           return;
           }
         if (CLSGlobals.Tonsignal > 0)
@@ -1296,7 +1293,7 @@ ProgrammMenueOnClick(object menue, EventArgs e)
           {
           ProgrammMenueOnClickDelegate d =
             new ProgrammMenueOnClickDelegate(ProgrammMenueOnClick);
-          IAsyncResult x = BeginInvoke((Delegate)d,
+          IAsyncResult x = BeginInvoke(d,
             new object[] {menue, e});
           EndInvoke(x);
           return;
@@ -1715,8 +1712,7 @@ protected override void
 HilfeMenueOnClick(Object menue, EventArgs e)
     {
 	// Each help language opens its own help file. An unknown language opens nothing.
-	int numprojekt = ((ToolStripMenuItem)menue).ImageIndex;
-	switch (numprojekt)
+	switch (((ToolStripMenuItem)menue).ImageIndex)
 	    {
 		case (int) BASE_MENUENUM.HILFE:
 		    {

@@ -77,9 +77,9 @@ namespace CLS
                         // Snaps the cursor to the cell's left or top edge: Zellen_d = 2.5 and X =
                         // 7 give 2.8, truncated to 2, so X = 5.
                         ZellenKoord.X = (int)(CLSGlobals.Zellen_d *
-                            (int)((int)CLSGlobals.CursorPos.X / CLSGlobals.Zellen_d));
+                            (int)(CLSGlobals.CursorPos.X / CLSGlobals.Zellen_d));
                         ZellenKoord.Y = (int)(CLSGlobals.Zellen_d *
-                            (int)((int)CLSGlobals.CursorPos.Y / CLSGlobals.Zellen_d));
+                            (int)(CLSGlobals.CursorPos.Y / CLSGlobals.Zellen_d));
                     }
                     else                                // ZP >= 4
                     {
@@ -139,7 +139,7 @@ namespace CLS
             if (CLSGlobals.Grafikmodus == 204)
                 using (var stift = new Pen(CLSGlobals.ZellenPal[3]))
                 {
-                    BGlobals.GDIPlus.DrawLine(stift, (int)CLSGlobals.ClHalbe2 - 1, 0, (int)CLSGlobals.ClHalbe2 - 1, BGlobals.GDIPlusClientSize.Height);
+                    BGlobals.GDIPlus.DrawLine(stift, CLSGlobals.ClHalbe2 - 1, 0, CLSGlobals.ClHalbe2 - 1, BGlobals.GDIPlusClientSize.Height);
                 }
 
             // Only a die-out outside generation 0 returns to a fresh generation 0. While patterns
@@ -487,7 +487,7 @@ namespace CLS
                         || ((CLSGlobals.Gen_0_Koord[iw].X > CLSGlobals.FensterGr.X) || (CLSGlobals.Gen_0_Koord[iw].Y > CLSGlobals.FensterGr.Y))))
                     { Z0_Koord[iw].X = CLSGlobals.Gen_0_Koord[iw].X = Z0_Koord[iw].Y = CLSGlobals.Gen_0_Koord[iw].Y = -2; testende = true; }
                     else
-                    { Z0_Koord[iw].X *= Math.Abs((int)CLSGlobals.ZPGr); Z0_Koord[iw].Y *= Math.Abs((int)CLSGlobals.ZPGr); }
+                    { Z0_Koord[iw].X *= Math.Abs(CLSGlobals.ZPGr); Z0_Koord[iw].Y *= Math.Abs(CLSGlobals.ZPGr); }
                 }
 
 			// A cancelled load stops pattern loading, resets the run dialog and tells the user.
