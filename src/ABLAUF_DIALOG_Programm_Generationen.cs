@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using TheaterPrj;
+using zenraTra;
 
 #pragma warning disable IDE0068
 namespace CLS
@@ -337,78 +338,78 @@ namespace CLS
                 // does a tab page not listed here.
                 switch (BGlobals.Help_Language)
                 {
-                    case 1: Help.ShowHelp(this, "CLifeS_7_0_Deutsch.chm", "html/clifprogramm.htm"); break;
-                    case 2: Help.ShowHelp(this, "CLifeS_7_0_English.chm", "html/clifprogramm.htm"); break;
-                    case 3: Help.ShowHelp(this, "CLifeS_7_0_Spanish.chm", "html/clifprogramm.htm"); break;
-                    case 4: Help.ShowHelp(this, "CLifeS_7_0_Portuguese.chm", "html/clifprogramm.htm"); break;
-                    case 5: Help.ShowHelp(this, "CLifeS_7_0_Italian.chm", "html/clifprogramm.htm"); break;
-                    case 6: Help.ShowHelp(this, "CLifeS_7_0_French.chm", "html/clifprogramm.htm"); break;
-                    case 7: Help.ShowHelp(this, "CLifeS_7_0_other.chm", "html/clifprogramm.htm"); break;
+                    case (int)HELP_LANGUAGE.DEUTSCH: Help.ShowHelp(this, "CLifeS_7_0_Deutsch.chm", "html/clifprogramm.htm"); break;
+                    case (int)HELP_LANGUAGE.ENGLISH: Help.ShowHelp(this, "CLifeS_7_0_English.chm", "html/clifprogramm.htm"); break;
+                    case (int)HELP_LANGUAGE.ESPANA: Help.ShowHelp(this, "CLifeS_7_0_Spanish.chm", "html/clifprogramm.htm"); break;
+                    case (int)HELP_LANGUAGE.BRASIL: Help.ShowHelp(this, "CLifeS_7_0_Portuguese.chm", "html/clifprogramm.htm"); break;
+                    case (int)HELP_LANGUAGE.ITALIA: Help.ShowHelp(this, "CLifeS_7_0_Italian.chm", "html/clifprogramm.htm"); break;
+                    case (int)HELP_LANGUAGE.FRENCH: Help.ShowHelp(this, "CLifeS_7_0_French.chm", "html/clifprogramm.htm"); break;
+                    case (int)HELP_LANGUAGE.WORLD: Help.ShowHelp(this, "CLifeS_7_0_other.chm", "html/clifprogramm.htm"); break;
                 }
             }
             else if (ActivePage == Generationen_TabPage)
             {
                 switch (BGlobals.Help_Language)
                 {
-                    case 1: Help.ShowHelp(this, "CLifeS_7_0_Deutsch.chm", "html/clif4egc.htm"); break;
-                    case 2: Help.ShowHelp(this, "CLifeS_7_0_English.chm", "html/clif4egc.htm"); break;
-                    case 3: Help.ShowHelp(this, "CLifeS_7_0_Spanish.chm", "html/clif4egc.htm"); break;
-                    case 4: Help.ShowHelp(this, "CLifeS_7_0_Portuguese.chm", "html/clif4egc.htm"); break;
-                    case 5: Help.ShowHelp(this, "CLifeS_7_0_Italian.chm", "html/clif4egc.htm"); break;
-                    case 6: Help.ShowHelp(this, "CLifeS_7_0_French.chm", "html/clif4egc.htm"); break;
-                    case 7: Help.ShowHelp(this, "CLifeS_7_0_other.chm", "html/clif4egc.htm"); break;
+                    case (int)HELP_LANGUAGE.DEUTSCH: Help.ShowHelp(this, "CLifeS_7_0_Deutsch.chm", "html/clif4egc.htm"); break;
+                    case (int)HELP_LANGUAGE.ENGLISH: Help.ShowHelp(this, "CLifeS_7_0_English.chm", "html/clif4egc.htm"); break;
+                    case (int)HELP_LANGUAGE.ESPANA: Help.ShowHelp(this, "CLifeS_7_0_Spanish.chm", "html/clif4egc.htm"); break;
+                    case (int)HELP_LANGUAGE.BRASIL: Help.ShowHelp(this, "CLifeS_7_0_Portuguese.chm", "html/clif4egc.htm"); break;
+                    case (int)HELP_LANGUAGE.ITALIA: Help.ShowHelp(this, "CLifeS_7_0_Italian.chm", "html/clif4egc.htm"); break;
+                    case (int)HELP_LANGUAGE.FRENCH: Help.ShowHelp(this, "CLifeS_7_0_French.chm", "html/clif4egc.htm"); break;
+                    case (int)HELP_LANGUAGE.WORLD: Help.ShowHelp(this, "CLifeS_7_0_other.chm", "html/clif4egc.htm"); break;
                 }
             }
             else if (ActivePage == Gestalten_TabPage)
             {
                 switch (BGlobals.Help_Language)
                 {
-                    case 1: Help.ShowHelp(this, "CLifeS_7_0_Deutsch.chm", "html/clif66cu.htm"); break;
-                    case 2: Help.ShowHelp(this, "CLifeS_7_0_English.chm", "html/clif66cu.htm"); break;
-                    case 3: Help.ShowHelp(this, "CLifeS_7_0_Spanish.chm", "html/clif66cu.htm"); break;
-                    case 4: Help.ShowHelp(this, "CLifeS_7_0_Portuguese.chm", "html/clif66cu.htm"); break;
-                    case 5: Help.ShowHelp(this, "CLifeS_7_0_Italian.chm", "html/clif66cu.htm"); break;
-                    case 6: Help.ShowHelp(this, "CLifeS_7_0_French.chm", "html/clif66cu.htm"); break;
-                    case 7: Help.ShowHelp(this, "CLifeS_7_0_other.chm", "html/clif66cu.htm"); break;
+                    case (int)HELP_LANGUAGE.DEUTSCH: Help.ShowHelp(this, "CLifeS_7_0_Deutsch.chm", "html/clif66cu.htm"); break;
+                    case (int)HELP_LANGUAGE.ENGLISH: Help.ShowHelp(this, "CLifeS_7_0_English.chm", "html/clif66cu.htm"); break;
+                    case (int)HELP_LANGUAGE.ESPANA: Help.ShowHelp(this, "CLifeS_7_0_Spanish.chm", "html/clif66cu.htm"); break;
+                    case (int)HELP_LANGUAGE.BRASIL: Help.ShowHelp(this, "CLifeS_7_0_Portuguese.chm", "html/clif66cu.htm"); break;
+                    case (int)HELP_LANGUAGE.ITALIA: Help.ShowHelp(this, "CLifeS_7_0_Italian.chm", "html/clif66cu.htm"); break;
+                    case (int)HELP_LANGUAGE.FRENCH: Help.ShowHelp(this, "CLifeS_7_0_French.chm", "html/clif66cu.htm"); break;
+                    case (int)HELP_LANGUAGE.WORLD: Help.ShowHelp(this, "CLifeS_7_0_other.chm", "html/clif66cu.htm"); break;
                 }
             }
             else if (ActivePage == Suchen_TabPage)
             {
                 switch (BGlobals.Help_Language)
                 {
-                    case 1: Help.ShowHelp(this, "CLifeS_7_0_Deutsch.chm", "html/clifsuchen.htm"); break;
-                    case 2: Help.ShowHelp(this, "CLifeS_7_0_English.chm", "html/clifsuchen.htm"); break;
-                    case 3: Help.ShowHelp(this, "CLifeS_7_0_Spanish.chm", "html/clifsuchen.htm"); break;
-                    case 4: Help.ShowHelp(this, "CLifeS_7_0_Portuguese.chm", "html/clifsuchen.htm"); break;
-                    case 5: Help.ShowHelp(this, "CLifeS_7_0_Italian.chm", "html/clifsuchen.htm"); break;
-                    case 6: Help.ShowHelp(this, "CLifeS_7_0_French.chm", "html/clifsuchen.htm"); break;
-                    case 7: Help.ShowHelp(this, "CLifeS_7_0_other.chm", "html/clifsuchen.htm"); break;
+                    case (int)HELP_LANGUAGE.DEUTSCH: Help.ShowHelp(this, "CLifeS_7_0_Deutsch.chm", "html/clifsuchen.htm"); break;
+                    case (int)HELP_LANGUAGE.ENGLISH: Help.ShowHelp(this, "CLifeS_7_0_English.chm", "html/clifsuchen.htm"); break;
+                    case (int)HELP_LANGUAGE.ESPANA: Help.ShowHelp(this, "CLifeS_7_0_Spanish.chm", "html/clifsuchen.htm"); break;
+                    case (int)HELP_LANGUAGE.BRASIL: Help.ShowHelp(this, "CLifeS_7_0_Portuguese.chm", "html/clifsuchen.htm"); break;
+                    case (int)HELP_LANGUAGE.ITALIA: Help.ShowHelp(this, "CLifeS_7_0_Italian.chm", "html/clifsuchen.htm"); break;
+                    case (int)HELP_LANGUAGE.FRENCH: Help.ShowHelp(this, "CLifeS_7_0_French.chm", "html/clifsuchen.htm"); break;
+                    case (int)HELP_LANGUAGE.WORLD: Help.ShowHelp(this, "CLifeS_7_0_other.chm", "html/clifsuchen.htm"); break;
                 }
             }
             else if (ActivePage == Klang_TabPage)
             {
                 switch (BGlobals.Help_Language)
                 {
-                    case 1: Help.ShowHelp(this, "CLifeS_7_0_Deutsch.chm", "html/clif2up1.htm"); break;
-                    case 2: Help.ShowHelp(this, "CLifeS_7_0_English.chm", "html/clif2up1.htm"); break;
-                    case 3: Help.ShowHelp(this, "CLifeS_7_0_Spanish.chm", "html/clif2up1.htm"); break;
-                    case 4: Help.ShowHelp(this, "CLifeS_7_0_Portuguese.chm", "html/clif2up1.htm"); break;
-                    case 5: Help.ShowHelp(this, "CLifeS_7_0_Italian.chm", "html/clif2up1.htm"); break;
-                    case 6: Help.ShowHelp(this, "CLifeS_7_0_French.chm", "html/clif2up1.htm"); break;
-                    case 7: Help.ShowHelp(this, "CLifeS_7_0_other.chm", "html/clif2up1.htm"); break;
+                    case (int)HELP_LANGUAGE.DEUTSCH: Help.ShowHelp(this, "CLifeS_7_0_Deutsch.chm", "html/clif2up1.htm"); break;
+                    case (int)HELP_LANGUAGE.ENGLISH: Help.ShowHelp(this, "CLifeS_7_0_English.chm", "html/clif2up1.htm"); break;
+                    case (int)HELP_LANGUAGE.ESPANA: Help.ShowHelp(this, "CLifeS_7_0_Spanish.chm", "html/clif2up1.htm"); break;
+                    case (int)HELP_LANGUAGE.BRASIL: Help.ShowHelp(this, "CLifeS_7_0_Portuguese.chm", "html/clif2up1.htm"); break;
+                    case (int)HELP_LANGUAGE.ITALIA: Help.ShowHelp(this, "CLifeS_7_0_Italian.chm", "html/clif2up1.htm"); break;
+                    case (int)HELP_LANGUAGE.FRENCH: Help.ShowHelp(this, "CLifeS_7_0_French.chm", "html/clif2up1.htm"); break;
+                    case (int)HELP_LANGUAGE.WORLD: Help.ShowHelp(this, "CLifeS_7_0_other.chm", "html/clif2up1.htm"); break;
                 }
             }
             else if (ActivePage == Sounds_TabPage)
             {
                 switch (BGlobals.Help_Language)
                 {
-                    case 1: Help.ShowHelp(this, "CLifeS_7_0_Deutsch.chm", "html/clif05gr.htm"); break;
-                    case 2: Help.ShowHelp(this, "CLifeS_7_0_English.chm", "html/clif05gr.htm"); break;
-                    case 3: Help.ShowHelp(this, "CLifeS_7_0_Spanish.chm", "html/clif05gr.htm"); break;
-                    case 4: Help.ShowHelp(this, "CLifeS_7_0_Portuguese.chm", "html/clif05gr.htm"); break;
-                    case 5: Help.ShowHelp(this, "CLifeS_7_0_Italian.chm", "html/clif05gr.htm"); break;
-                    case 6: Help.ShowHelp(this, "CLifeS_7_0_French.chm", "html/clif05gr.htm"); break;
-                    case 7: Help.ShowHelp(this, "CLifeS_7_0_other.chm", "html/clif05gr.htm"); break;
+                    case (int)HELP_LANGUAGE.DEUTSCH: Help.ShowHelp(this, "CLifeS_7_0_Deutsch.chm", "html/clif05gr.htm"); break;
+                    case (int)HELP_LANGUAGE.ENGLISH: Help.ShowHelp(this, "CLifeS_7_0_English.chm", "html/clif05gr.htm"); break;
+                    case (int)HELP_LANGUAGE.ESPANA: Help.ShowHelp(this, "CLifeS_7_0_Spanish.chm", "html/clif05gr.htm"); break;
+                    case (int)HELP_LANGUAGE.BRASIL: Help.ShowHelp(this, "CLifeS_7_0_Portuguese.chm", "html/clif05gr.htm"); break;
+                    case (int)HELP_LANGUAGE.ITALIA: Help.ShowHelp(this, "CLifeS_7_0_Italian.chm", "html/clif05gr.htm"); break;
+                    case (int)HELP_LANGUAGE.FRENCH: Help.ShowHelp(this, "CLifeS_7_0_French.chm", "html/clif05gr.htm"); break;
+                    case (int)HELP_LANGUAGE.WORLD: Help.ShowHelp(this, "CLifeS_7_0_other.chm", "html/clif05gr.htm"); break;
                 }
             }
         }
@@ -461,7 +462,7 @@ namespace CLS
 
         private void InfoButton_Click(object sender, EventArgs e)
         {
-            BGlobals.HilfeMenueItems[3].PerformClick();
+            BGlobals.HilfeMenueItems[(int)BASE_MENUENUM.ABOUT].PerformClick();
         }
 
         public void Generationen_Init(bool Kontrollen_Init, bool Text_Init)

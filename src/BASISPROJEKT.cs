@@ -179,7 +179,7 @@ namespace zenraTra
 						int UL = sr.ReadInt32();
 						int HL = sr.ReadInt32();
 						if (UL >= 1 && UL <= 6) BGlobals.User_Language = UL;
-						if (HL >= 1 && HL <= 7) BGlobals.Help_Language = HL;
+						if (HL >= (int)HELP_LANGUAGE.DEUTSCH && HL <= (int)HELP_LANGUAGE.WORLD) BGlobals.Help_Language = HL;
 						BGlobals.FileStreamPos = sr.BaseStream.Position;
 					}
 				}

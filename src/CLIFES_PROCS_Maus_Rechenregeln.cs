@@ -34,7 +34,7 @@ namespace CLS
 					// In graphics mode 204, positions right of ClHalbe2 are folded back by
 					// ClHalbe2 onto the same cell grid as the left half, the stored cursor
 					// position as well.
-					if (CLSGlobals.Grafikmodus == 204) {
+					if (CLSGlobals.Grafikmodus == (int)CLifeS.GRAFIK_MODUS.CompLIFE_DiKo) {
 						if (MousePos.X >= CLSGlobals.ClHalbe2) {
 							MousePos.X -= CLSGlobals.ClHalbe2;
 						}

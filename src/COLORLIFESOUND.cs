@@ -1075,7 +1075,7 @@ OnKeyDown(KeyEventArgs e)
 		    {
 		    // Keys.D0..D9 have codes 48..57, so D7 gives 7. D0 uses the default value instead of
 		    // 0.
-		    CLSGlobals.Zellen_d = (int)e.KeyCode - 48;                // 48 => 0
+		    CLSGlobals.Zellen_d = (int)e.KeyCode - (int)Keys.D0;
 		    if (e.KeyCode == Keys.D0)
                 {
                 CLSGlobals.Zellen_d = CLSGlobals.Z_dDef;

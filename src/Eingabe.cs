@@ -88,7 +88,7 @@ namespace CLS
                         ZellenKoord.Y = CLSGlobals.CursorPos.Y - CLSGlobals.CursorPos.Y % CLSGlobals.ZPGr;
                     }
                     // Zellenkoordinaten Halbierte Ansicht korrigieren
-                    if (CLSGlobals.Grafikmodus == 204)
+                    if (CLSGlobals.Grafikmodus == (int)CLifeS.GRAFIK_MODUS.CompLIFE_DiKo)
                     {                                   // 2* Breite aktiv?
                         // In mode 204 the right half repeats the left one, so its coordinates are
                         // mapped back by subtracting ClHalbe2.
@@ -136,7 +136,7 @@ namespace CLS
             BGlobals.GDIPlus.Clear(CLSGlobals.ZellenPal[0]);
 
             // bei 2*breite Mittellinie zeichnen
-            if (CLSGlobals.Grafikmodus == 204)
+            if (CLSGlobals.Grafikmodus == (int)CLifeS.GRAFIK_MODUS.CompLIFE_DiKo)
                 using (var stift = new Pen(CLSGlobals.ZellenPal[3]))
                 {
                     BGlobals.GDIPlus.DrawLine(stift, CLSGlobals.ClHalbe2 - 1, 0, CLSGlobals.ClHalbe2 - 1, BGlobals.GDIPlusClientSize.Height);

@@ -91,7 +91,7 @@ namespace CLifeS.Tests
 
 				// In Grafikmodus 204 wird auch die gemerkte Klickposition der rechten Hälfte
 				// gefaltet: Ziehen in derselben Zelle klickt nicht noch einmal.
-				P.G.Grafikmodus = 204; P.G.ClHalbe2 = 100;
+				P.G.Grafikmodus = (int)CLS.CLifeS.GRAFIK_MODUS.CompLIFE_DiKo; P.G.ClHalbe2 = 100;
 				P.G.CursorPos = new Point(135, 25);
 				P.F.BGlobals.Pause = false;
 				P.F.CLSProcs.Mausbewegung(new MouseEventArgs(MouseButtons.Left, 0, 136, 26, 0));

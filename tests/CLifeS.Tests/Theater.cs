@@ -8,6 +8,7 @@ using CLS;
 using Microsoft.DirectX;
 using TheaterPrj;
 using Xunit;
+using zenraTra;
 
 namespace CLifeS.Tests
 {
@@ -379,11 +380,11 @@ namespace CLifeS.Tests
 				Process.Start("chmod", "+x " + Betrachter).WaitForExit();
 				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", Betrachter);
 
-				K.BGlobals.HilfeMenueItems[2].PerformClick();     // Liesmich
+				K.BGlobals.HilfeMenueItems[(int)BASE_MENUENUM.LIESMICH_TXT].PerformClick();
 				Warten(() => File.Exists(Aufruf) && File.ReadAllText(Aufruf).Length > 0);
 				Assert.Equal("CLifeS_7_0_Deutsch.chm::/html/clif7011.htm", File.ReadAllText(Aufruf).Trim());
 				File.Delete(Aufruf);
-				K.BGlobals.HilfeMenueItems[1].PerformClick();     // Hilfe: Inhaltsverzeichnis
+				K.BGlobals.HilfeMenueItems[(int)BASE_MENUENUM.HILFE].PerformClick();     // Inhaltsverzeichnis
 				Warten(() => File.Exists(Aufruf) && File.ReadAllText(Aufruf).Length > 0);
 				Assert.Equal("CLifeS_7_0_Deutsch.chm", File.ReadAllText(Aufruf).Trim());
 
