@@ -289,16 +289,16 @@ namespace CLS
 
         private void Klang_Speichern_Button_Click(System.Object sender, System.EventArgs e)
         {
-            bool NachfrageOK = true;
-            // The handler names tie false to saving and true to loading. NachfrageOK starts true
-            // and its value after the call is not read.
-            CLSGlobals.ColorLIFESound.CLSProcs.Klangdatei(false, ref NachfrageOK);
+            bool KlangDateiFehler = true;
+            // The handler names tie false to saving and true to loading. KlangDateiFehler starts
+            // true and its value after the call is not read.
+            CLSGlobals.ColorLIFESound.CLSProcs.Klangdatei(false, ref KlangDateiFehler);
         }
 
         private void Klang_Laden_Button_Click(System.Object sender, System.EventArgs e)
         {
-            bool NachfrageOK = true;
-            CLSGlobals.ColorLIFESound.CLSProcs.Klangdatei(true, ref NachfrageOK);
+            bool KlangDateiFehler = true;
+            CLSGlobals.ColorLIFESound.CLSProcs.Klangdatei(true, ref KlangDateiFehler);
         }
     }
 }

@@ -42,14 +42,14 @@ namespace CLS
         private void Raumgroesse_TextBox_LostFocus(System.Object sender, System.EventArgs e)
         {
             // Previous depth, put back on any failure below.
-            int am = CLSGlobals.ClKlangtiefe;
+            int klangtiefe_alt = CLSGlobals.ClKlangtiefe;
             try
             {
                 BGlobals.BPrj.ThreadSynchroStart();
                 // Convert.ToInt32 throws on empty, non-numeric or out-of-range text. Every failure
-                // ends in the catch, which beeps and puts back the value saved in am. This
-                // includes the negative check below and a Value outside the bar's Minimum to
-                // Maximum.
+                // ends in the catch, which beeps and puts back the value saved in klangtiefe_alt.
+                // This includes the negative check below and a Value outside the bar's Minimum
+                // to Maximum.
                 CLSGlobals.ClKlangtiefe = Convert.ToInt32(Raumgroesse_TextBox.Text);
                 if (CLSGlobals.ClKlangtiefe < 0)
                 {
@@ -78,8 +78,8 @@ namespace CLS
             {
                 System.Media.SystemSounds.Hand.Play();
                 // Setting Text here does not raise LostFocus again.
-                CLSGlobals.ClKlangtiefe = am;
-                Raumgroesse_TextBox.Text = am.ToString();
+                CLSGlobals.ClKlangtiefe = klangtiefe_alt;
+                Raumgroesse_TextBox.Text = klangtiefe_alt.ToString();
             }
             finally
             {

@@ -410,13 +410,13 @@ namespace CLS
             try
             {
                 // Rückmeldung der Speicherung
-                Boolean letzte_datei = true;
-                // letzte_datei starts as true. Only a false returned through the ref parameter
+                Boolean RRDateiFehler = true;
+                // RRDateiFehler starts as true. Only a false returned through the ref parameter
                 // counts as success.
-                CLSGlobals.ColorLIFESound.CLSProcs.RRSpeichern(CLSGlobals.RRIndex, CLSGlobals.RRAdr, ref letzte_datei);
+                CLSGlobals.ColorLIFESound.CLSProcs.RRSpeichern(CLSGlobals.RRIndex, CLSGlobals.RRAdr, ref RRDateiFehler);
 
                 // Rückmeldung true führt zum Warnhinweis
-                if (letzte_datei)
+                if (RRDateiFehler)
                 {
                     // Thrown only to reach the catch, so a refused save gives the same beep and
                     // log entry as a real error.
@@ -589,14 +589,14 @@ namespace CLS
             try
             {
                 // Rückmeldung der Speicherung
-                Boolean letzte_datei = true;
-                // Same handling as the RR save button: a true left in letzte_datei ends in the
+                Boolean Fehler = true;
+                // Same handling as the RR save button: a true left in Fehler ends in the
                 // beep and the log entry.
                 CLSGlobals.ColorLIFESound.CLSProcs.Gen0_Koordinaten(false, CLSGlobals.Gen_0_Koord_Index,
-                    ref letzte_datei);
+                    ref Fehler);
 
                 // Rückmeldung true führt zum Warnhinweis
-                if (letzte_datei)
+                if (Fehler)
                 {
                     throw new NotSupportedException();
                 }

@@ -126,22 +126,22 @@ namespace CLS
 							CLifeS_AUSGABE.CLSProcs.StatusBarText_Init();
 							// Rollbalkeninitialisierung 
 							// auch in MAUS, wenn Gestalten-Modus gesetzt wird
-							Point RollZahlFatorXY = new Point(3, CLifeS_AUSGABE.MatrixZeilen - CLSGlobals.FensterGr.Y - 2);
-							Point RollZahlFatorXX = new Point(3, CLifeS_AUSGABE.MatrixSpalten - CLSGlobals.FensterGr.X - 2);
+							Point VertRbGr = new Point(3, CLifeS_AUSGABE.MatrixZeilen - CLSGlobals.FensterGr.Y - 2);
+							Point HorzRbGr = new Point(3, CLifeS_AUSGABE.MatrixSpalten - CLSGlobals.FensterGr.X - 2);
 							// After a window size change, the scroll bar factors are replaced by
 							// fixed values.
 							if (CLifeS_AUSGABE.FZGrNeu.X != 0)
 							{                                               // Fenstergröße hat sich geändert
-								RollZahlFatorXX.X = 2;
-								RollZahlFatorXX.Y = 1;
+								HorzRbGr.X = 2;
+								HorzRbGr.Y = 1;
 							}
 							if (CLifeS_AUSGABE.FZGrNeu.Y != 0)
 							{                                               // Fenstergröße hat sich geändert
-								RollZahlFatorXY.X = 2;
-								RollZahlFatorXY.Y = 1;
+								VertRbGr.X = 2;
+								VertRbGr.Y = 1;
 							}
 							bool Normalisierung = (CLSGlobals.Gr_Init & (int)CLifeS.GROESSEN_INIT.Normalisierung) != 0;
-							CLSGlobals.ColorLIFESound.CLSProcs.Rollbalkenverw(RollZahlFatorXY, RollZahlFatorXX, CLSGlobals.MatrAusgNp, Normalisierung);
+							CLSGlobals.ColorLIFESound.CLSProcs.Rollbalkenverw(VertRbGr, HorzRbGr, CLSGlobals.MatrAusgNp, Normalisierung);
 							// 65519 clears the bit of value 16 in the low 16 bits of Gr_Init and
 							// also clears all bits above them.
 							CLSGlobals.Gr_Init &= 65519;
@@ -529,7 +529,7 @@ namespace CLS
 		//------------------------------------------------------------
 		private void ZeilenAusg_Einfach()
 		{
-			int MittelwertEbenen =0;
+			int Nachbarn =0;
 			short CMatrX;
 			int SpaltenAnzHz;
 
@@ -567,23 +567,23 @@ namespace CLS
 						{
 							if (CLSGlobals.Grafikmodus == (int)CLifeS.GRAFIK_MODUS.CompLIFE_DiKo || CLSGlobals.Grafikmodus == (int)CLifeS.GRAFIK_MODUS.CompLIFE)
 							{
-								MittelwertEbenen = 0;
+								Nachbarn = 0;
 								// These neighbour bits, 1 below-left, 2 below, 4 below-right and 8
 								// right, read past the current cell. The matrix must have a border
 								// of at least one cell to the right and below the drawn area.
 								if ((CLifeS_AUSGABE.MatrixX[MatrixXIndex + CLifeS_AUSGABE.MatrixSpalten - 1] & 128) != 0)
-									MittelwertEbenen |= 1;
+									Nachbarn |= 1;
 								if ((CLifeS_AUSGABE.MatrixX[MatrixXIndex + CLifeS_AUSGABE.MatrixSpalten] & 128) != 0)
-									MittelwertEbenen |= 2;
+									Nachbarn |= 2;
 								if ((CLifeS_AUSGABE.MatrixX[MatrixXIndex + CLifeS_AUSGABE.MatrixSpalten + 1] & 128) != 0)
-									MittelwertEbenen |= 4;
+									Nachbarn |= 4;
 								if ((CLifeS_AUSGABE.MatrixX[MatrixXIndex + 1] & 128) != 0)
-									MittelwertEbenen |= 8;
+									Nachbarn |= 8;
 							}
 						}
 						Color Farbe; short MindsAlter;
 						CLifeS_AUSGABE.Zellenfarbe(CMatrX, out Farbe, out MindsAlter);
-						CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, GDIAusgabe, MittelwertEbenen, ZellenKoordHz, true, Farbe, MindsAlter, false);
+						CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, GDIAusgabe, Nachbarn, ZellenKoordHz, true, Farbe, MindsAlter, false);
 					}
 					if (CLSGlobals.ZPGr < 0)
 					{                                               // Zellen breiter, als Originalpixel groß
@@ -626,7 +626,7 @@ namespace CLS
 		//------------------------------------------------------------
 		private void ZeilenAusg_Dezimal(int Farbmischung)
 		{
-			int MittelwertEbenen =0;
+			int Nachbarn =0;
 			short CMatrX;
 			int SpaltenAnzHz, ISpalte = 0;
 			Point ZellenKoordHz = Point.Empty;
@@ -678,30 +678,30 @@ namespace CLS
 							{
 								if (CLSGlobals.Grafikmodus == (int)CLifeS.GRAFIK_MODUS.CompLIFE_DiKo || CLSGlobals.Grafikmodus == (int)CLifeS.GRAFIK_MODUS.CompLIFE)
 								{
-									MittelwertEbenen = 0;
+									Nachbarn = 0;
 									if ((CLifeS_AUSGABE.MatrixX[MatrixXIndex + CLifeS_AUSGABE.MatrixSpalten - 1] & 128) != 0)
-										MittelwertEbenen |= 1;
+										Nachbarn |= 1;
 									if ((CLifeS_AUSGABE.MatrixX[MatrixXIndex + CLifeS_AUSGABE.MatrixSpalten] & 128) != 0)
-										MittelwertEbenen |= 2;
+										Nachbarn |= 2;
 									if ((CLifeS_AUSGABE.MatrixX[MatrixXIndex + CLifeS_AUSGABE.MatrixSpalten + 1] & 128) != 0)
-										MittelwertEbenen |= 4;
+										Nachbarn |= 4;
 									if ((CLifeS_AUSGABE.MatrixX[MatrixXIndex + 1] & 128) != 0)
-										MittelwertEbenen |= 8;
+										Nachbarn |= 8;
 								}
 							}
 							int fiktZ;
 							Color Farbe; short MindsAlter;
 							CLifeS_AUSGABE.Zellenfarbe(CMatrX, out Farbe, out MindsAlter);
 							if (Farbmischung == 1)
-								CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, GDIAusgabe, MittelwertEbenen, ZellenKoordHz, true, ZellenMittelFarbe, MindsAlter, false);
+								CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, GDIAusgabe, Nachbarn, ZellenKoordHz, true, ZellenMittelFarbe, MindsAlter, false);
 							else if (Farbmischung == 2)
 							{
 								for (fiktZ = 0; fiktZ < verdZ; fiktZ++)
 								{
-									CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, GDIAusgabe, MittelwertEbenen, ZellenKoordHz, true, ZellenFarbe[fiktZ], MindsAlter, false);
+									CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, GDIAusgabe, Nachbarn, ZellenKoordHz, true, ZellenFarbe[fiktZ], MindsAlter, false);
 								}
 							}
-							else CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, GDIAusgabe, MittelwertEbenen, ZellenKoordHz, true, Farbe, MindsAlter, false);
+							else CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, GDIAusgabe, Nachbarn, ZellenKoordHz, true, Farbe, MindsAlter, false);
 						}
 						if (CLSGlobals.ZPGr < 0)
 						{                                               // Zellen breiter, als Originalpixel groß
@@ -736,20 +736,20 @@ namespace CLS
 							{
 								if (CLSGlobals.Grafikmodus == (int)CLifeS.GRAFIK_MODUS.CompLIFE_DiKo || CLSGlobals.Grafikmodus == (int)CLifeS.GRAFIK_MODUS.CompLIFE)
 								{
-									MittelwertEbenen = 0;
+									Nachbarn = 0;
 									if ((CLifeS_AUSGABE.MatrixX[MatrixXIndex + CLifeS_AUSGABE.MatrixSpalten - 1] & 128) != 0)
-										MittelwertEbenen |= 1;
+										Nachbarn |= 1;
 									if ((CLifeS_AUSGABE.MatrixX[MatrixXIndex + CLifeS_AUSGABE.MatrixSpalten] & 128) != 0)
-										MittelwertEbenen |= 2;
+										Nachbarn |= 2;
 									if ((CLifeS_AUSGABE.MatrixX[MatrixXIndex + CLifeS_AUSGABE.MatrixSpalten + 1] & 128) != 0)
-										MittelwertEbenen |= 4;
+										Nachbarn |= 4;
 									if ((CLifeS_AUSGABE.MatrixX[MatrixXIndex + 1] & 128) != 0)
-										MittelwertEbenen |= 8;
+										Nachbarn |= 8;
 								}
 							}
 							Color Farbe; short MindsAlter;
 							CLifeS_AUSGABE.Zellenfarbe(CMatrX, out Farbe, out MindsAlter);
-							CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, GDIAusgabe, MittelwertEbenen, ZellenKoordHz, true, Farbe, MindsAlter, false);
+							CLifeS_AUSGABE.Zellenausgabe(CLSGlobals.Zellenausgabemodus, GDIAusgabe, Nachbarn, ZellenKoordHz, true, Farbe, MindsAlter, false);
 						}
 
 						if (CLSGlobals.ZPGr < 0)
@@ -799,7 +799,7 @@ namespace CLS
 		/// <param name="MatrixX_Index"> 
 		/// Adresse des zu überprüfenden Matrixfeldes
 		/// </param>
-		/// <param name="wahrer_Farbwert">
+		/// <param name="Farbmischung">
 		/// Checkfärbung der darzustellenden Zellen
 		/// </param>
 		/// <param name="Farbmittelwert"> 
@@ -820,7 +820,7 @@ namespace CLS
 		/// <returns>
 		/// das fiktive Matrixfeld;
 		/// </returns>
-		public short Fiktives_Matrixfeld(int MatrixX_Index, int wahrer_Farbwert, out Color Farbmittelwert, 
+		public short Fiktives_Matrixfeld(int MatrixX_Index, int Farbmischung, out Color Farbmittelwert, 
 			ref Color[] verdeckte_Zellenfarben, out int verdeckte_Zellen, int Zeilen_Anz, int MatrixSpalten)
 		{
 			int MatrFeld;
@@ -847,7 +847,7 @@ namespace CLS
 				ZuTeilendeZellenFiktiv = true;                                           // 1.Zelle am Teilungsort
 				anzDivisor++;
 				Alter = (CMatrX >> 8) & 0xFF;
-				if (wahrer_Farbwert != 0)
+				if (Farbmischung != 0)
 				{                                               // nicht Nichtbetrachtung der Zellenfarbe
 					Color teilZelleFarbe; short mindsAlter;
 					CLifeS_AUSGABE.Zellenfarbe(CMatrX, out teilZelleFarbe, out mindsAlter);
@@ -864,7 +864,7 @@ namespace CLS
 			{
 				TeilerZellenfarbeAnz++;
 				TeilerAlter += (CMatrX >> 8) & 0xFF;
-				if (wahrer_Farbwert != 0)
+				if (Farbmischung != 0)
 				{                                                   // nicht Nichtbetrachtung der Zellenfarbe
 					Color TeilerZellenfarbe; short mindsAlter;
 					CLifeS_AUSGABE.Zellenfarbe(CMatrX, out TeilerZellenfarbe, out mindsAlter);
@@ -882,11 +882,11 @@ namespace CLS
 				{
 					TeilerZellenfarbeAnz++;       // Teilungszelle im Fundkombination
 					TeilerAlter += (CMatrX >> 8) & 0xFF;
-					if (wahrer_Farbwert != 0)
+					if (Farbmischung != 0)
 					{
 						Color TeilerZellenfarbe; short mindsAlter;
 						CLifeS_AUSGABE.Zellenfarbe(CMatrX, out TeilerZellenfarbe, out mindsAlter);
-						if (wahrer_Farbwert == 1)
+						if (Farbmischung == 1)
 						{                                           // setze Mittelwert
 							if (TeilerZellenfarbeAnz > 1)
 								beitrFarbmuntWert = CLSGlobals.ColorLIFESound.CLSProcs.Color_Add(beitrFarbmuntWert, TeilerZellenfarbe);
@@ -901,11 +901,11 @@ namespace CLS
 				{
 					TeilerZellenfarbeAnz++;       // Teilungszelle im Fundkombination
 					TeilerAlter += (CMatrX >> 8) & 0xFF;
-					if (wahrer_Farbwert != 0)
+					if (Farbmischung != 0)
 					{
 						Color TeilerZellenfarbe; short mindsAlter;
 						CLifeS_AUSGABE.Zellenfarbe(CMatrX, out TeilerZellenfarbe, out mindsAlter);
-						if (wahrer_Farbwert == 1)
+						if (Farbmischung == 1)
 						{                                           // setze Mittelwert
 							if (TeilerZellenfarbeAnz > 1)
 								beitrFarbmuntWert = CLSGlobals.ColorLIFESound.CLSProcs.Color_Add(beitrFarbmuntWert, TeilerZellenfarbe);
@@ -926,7 +926,7 @@ namespace CLS
 			{
 				// Farbmischung 2 weights the neighbours only when the cell at the index is alive
 				// and the scale is at least 0.6.
-				if ((wahrer_Farbwert == 2) && (var_Zellen_d >= 0.6) && ZuTeilendeZellenFiktiv)
+				if ((Farbmischung == 2) && (var_Zellen_d >= 0.6) && ZuTeilendeZellenFiktiv)
 				{                        // Modelltechnisch 4-Zellen-Kombination von der beitrFarbmuntWert der 2-er Kombination beeinflusst
 					if (var_Zellen_d >= (float)3.8)                                                                   // 2-er + 1-er Breite min 0.8/4 0.6/3
 						KehrwertAnzDivisor = (float)0.8;
@@ -1000,7 +1000,7 @@ namespace CLS
 				// neighbours of age 4 and 2 gives 6 + 6 / 2 = 9, and dividing by anzDivisor 2
 				// later gives 4.
 				MatrFeld = Alter + TeilerAlter / TeilerZellenfarbeAnz;
-				if (wahrer_Farbwert == 1)
+				if (Farbmischung == 1)
 				{
 					if (ZuTeilendeZellenFiktiv)
 						Farbmittelwert = CLSGlobals.ColorLIFESound.CLSProcs.Color_Add(beitrGesamtfarbmuntWert, beitrFarbmuntWert);
@@ -1035,7 +1035,7 @@ namespace CLS
 						MatrFeld = MatrFeld / anzDivisor;
 						MatrFeld <<= 8;
 						MatrFeld |= 128;
-						if (wahrer_Farbwert == 2)
+						if (Farbmischung == 2)
 						{
 							// In mode 2 every hidden colour is divided by the number of hidden
 							// cells, so drawing them all over one another adds up to about one
@@ -1072,11 +1072,11 @@ namespace CLS
 							{
 								TeilerZellenfarbeAnz++;
 								TeilerAlter += (CMatrX >> 8) & 0xFF;
-								if (wahrer_Farbwert != 0)
+								if (Farbmischung != 0)
 								{
 									Color TeilerZellenfarbe; short mindsAlter;
 									CLifeS_AUSGABE.Zellenfarbe(CMatrX, out TeilerZellenfarbe, out mindsAlter);
-									if (wahrer_Farbwert == 1)
+									if (Farbmischung == 1)
 									{                                    // setze Mittelwert
 										if (TeilerZellenfarbeAnz > 1)
 											beitrFarbmuntWert = CLSGlobals.ColorLIFESound.CLSProcs.Color_Add(beitrFarbmuntWert, TeilerZellenfarbe);
@@ -1099,7 +1099,7 @@ namespace CLS
 						{                                            // Vollwert des zahlenmäßigen Matrixwert, jetzt Anzahl der Zellen der Kombination berücksichtigt
 							anzDivisor++;
 							MatrFeld += TeilerAlter / TeilerZellenfarbeAnz;
-							if (wahrer_Farbwert == 1)
+							if (Farbmischung == 1)
 								Farbmittelwert = CLSGlobals.ColorLIFESound.CLSProcs.Color_Add(Farbmittelwert, beitrFarbmuntWert);  // Mittelfarben
 						}
 						if (var_Zellen_d >= CLIFES_GLOBALS.Z_D_DEZI[ZeilenZ])
@@ -1109,7 +1109,7 @@ namespace CLS
 								MatrFeld = MatrFeld / anzDivisor;
 								MatrFeld <<= 8;
 								MatrFeld |= 128;
-								if (wahrer_Farbwert == 2)
+								if (Farbmischung == 2)
 								{
 									for (SpaltenZ = 0; SpaltenZ < verdeckte_Zellen; SpaltenZ++)
 										verdeckte_Zellenfarben[SpaltenZ] = CLSGlobals.ColorLIFESound.CLSProcs.Color_ADiv(verdeckte_Zellenfarben[SpaltenZ], verdeckte_Zellen);

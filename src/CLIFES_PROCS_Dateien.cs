@@ -58,8 +58,8 @@ namespace CLS
 					// startup.
 					CLSGlobals.RRDateititel = CLSGlobals.RRDateititel.Insert(0, @"Gefunden\");
 				}
-				var ts = CLSGlobals.ColorLIFESound.MdiParent as ALMEZO_THEATER;
-				ts.TheaterGlobals.CLS_Ablauf_Dialog.RRDateiname_Label.Text = CLSGlobals.RRDateititel.ToString();
+				var theater = CLSGlobals.ColorLIFESound.MdiParent as ALMEZO_THEATER;
+				theater.TheaterGlobals.CLS_Ablauf_Dialog.RRDateiname_Label.Text = CLSGlobals.RRDateititel.ToString();
 
 				int Index = 0;
 				int i = 0;
@@ -71,7 +71,7 @@ namespace CLS
 				if (RR_Laden) {
 					RRLesen(CLSGlobals.RRDateiname, CLSGlobals.RRIndex, CLSGlobals.RRAdr, ref CLSGlobals.RRLeben, ref CLSGlobals.RRNeue);
 
-					ts.TheaterGlobals.CLS_Ablauf_Dialog.Generationen_Init(true, false);
+					theater.TheaterGlobals.CLS_Ablauf_Dialog.Generationen_Init(true, false);
 					return;
 				}
 
@@ -82,7 +82,7 @@ namespace CLS
 					RRNum_Temp.Clear();
 					// Saves the 25 combo box entries as RR1..RR25. Invalid entries are skipped
 					// without using a key number, so the numbering stays gap-free.
-					RRNum_Temp.Insert(0, ts.TheaterGlobals.CLS_Ablauf_Dialog.Rechenregel_ComboBox.Items[Index].ToString());
+					RRNum_Temp.Insert(0, theater.TheaterGlobals.CLS_Ablauf_Dialog.Rechenregel_ComboBox.Items[Index].ToString());
 					if (RREingUmw(ref TempVar, ref TempVar, RRNum_Temp.ToString()) == true) {
 						if (WritePPString("Color LIFE", KeyName, RRNum_Temp, CLSGlobals.RRDateiname.ToString()) == false) {
 							RRDateiFehler = true;
@@ -172,7 +172,7 @@ namespace CLS
 				StringBuilder TempBuilder = new StringBuilder(10);
 				int Index;
 
-				var ts = CLSGlobals.ColorLIFESound.MdiParent as ALMEZO_THEATER;
+				var theater = CLSGlobals.ColorLIFESound.MdiParent as ALMEZO_THEATER;
 				int TempVar = 0;
 
 				if (Gen_Laden) {
@@ -386,12 +386,12 @@ namespace CLS
 				} else {
 					if (Gen_Laden) {
 						CLSGlobals.Gestalten = true;
-						if (ts.TheaterGlobals.CLS_Ablauf_Dialog != null) {
-							ts.TheaterGlobals.CLS_Ablauf_Dialog.Generationen_Init(true, false);
-							ts.TheaterGlobals.CLS_Ablauf_Dialog.Gestalten_Init(true, true);
+						if (theater.TheaterGlobals.CLS_Ablauf_Dialog != null) {
+							theater.TheaterGlobals.CLS_Ablauf_Dialog.Generationen_Init(true, false);
+							theater.TheaterGlobals.CLS_Ablauf_Dialog.Gestalten_Init(true, true);
 						}
-						if (ts.TheaterGlobals.CLS_Darstellung_Dialog != null) {
-							ts.TheaterGlobals.CLS_Darstellung_Dialog.Farben_Init(true, false);
+						if (theater.TheaterGlobals.CLS_Darstellung_Dialog != null) {
+							theater.TheaterGlobals.CLS_Darstellung_Dialog.Farben_Init(true, false);
 						}
 						BGlobals.FormPanel.Cursor = Cursors.Arrow;
 
@@ -465,7 +465,7 @@ namespace CLS
 				StringBuilder TempBuilder = new StringBuilder(10);
 				int TempVar = 0;
 				int Index;
-				var ts = CLSGlobals.ColorLIFESound.MdiParent as ALMEZO_THEATER;
+				var theater = CLSGlobals.ColorLIFESound.MdiParent as ALMEZO_THEATER;
 				int i;
 				if (Klang_Laden) {
 					GetPPString("Color LIFE", KeyName = "RR", "123", RRNum_Temp, 100, CLSGlobals.Klang_Dateiname.ToString());
@@ -808,13 +808,13 @@ namespace CLS
 				} else {
 					if (Klang_Laden) {
 						CLSGlobals.Gestalten = true;
-						if (ts.TheaterGlobals.CLS_Darstellung_Dialog != null) {
-							ts.TheaterGlobals.CLS_Darstellung_Dialog.Farben_Init(true, false);
+						if (theater.TheaterGlobals.CLS_Darstellung_Dialog != null) {
+							theater.TheaterGlobals.CLS_Darstellung_Dialog.Farben_Init(true, false);
 						}
 						// After loading, the dialog handlers are called directly so the controls
 						// show the new values.
-						ts.TheaterGlobals.CLS_Ablauf_Dialog.LoadHandler(null, EventArgs.Empty);
-						ts.TheaterGlobals.CLS_Ablauf_Dialog.KlangthemaRadioButton_Click(null, EventArgs.Empty);
+						theater.TheaterGlobals.CLS_Ablauf_Dialog.LoadHandler(null, EventArgs.Empty);
+						theater.TheaterGlobals.CLS_Ablauf_Dialog.KlangthemaRadioButton_Click(null, EventArgs.Empty);
 						BGlobals.FormPanel.Cursor = Cursors.Arrow;
 						CLSGlobals.Gestaltungsablauf_Dateiname.Clear();
 						CLSGlobals.Gestaltungsablauf_Dateiname.Insert(0, CLSGlobals.Klang_Dateiname.ToString());
@@ -879,14 +879,14 @@ namespace CLS
 				// The palette title is the path with the program folder removed.
 				CLSGlobals.Pal_Dateititel.Insert(0, CLSGlobals.Pal_Dateiname.ToString());
 				CLSGlobals.Pal_Dateititel.Replace(CLSGlobals.ProgOrdnerpfad, "");
-				var ts = CLSGlobals.ColorLIFESound.MdiParent as ALMEZO_THEATER;
-				ts.TheaterGlobals.CLS_Darstellung_Dialog.Palette_Label.Text = CLSGlobals.Pal_Dateititel.ToString();
+				var theater = CLSGlobals.ColorLIFESound.MdiParent as ALMEZO_THEATER;
+				theater.TheaterGlobals.CLS_Darstellung_Dialog.Palette_Label.Text = CLSGlobals.Pal_Dateititel.ToString();
 
 				int i = 0;
 				int Index = 0;
 
-				bool RRDateiname_OK = true;
-				StringBuilder RRNum_Temp = new StringBuilder(102);
+				bool KeyIO = true;
+				StringBuilder KeyString = new StringBuilder(102);
 				// FW0 maps to entry 0 and FW1..FW256 to entries 3..258, the same layout as the
 				// palette folder. Entries 1 and 2 are not stored.
 				do {
@@ -895,7 +895,7 @@ namespace CLS
 						int Farbe_int = GetPPInt("Color LIFE", KeyName, -5, CLSGlobals.Pal_Dateiname.ToString());
 						//-5 global als Fehlerkennung genommen
 						if (Farbe_int > 16777215 || Farbe_int == -5) {
-							RRDateiname_OK = false;
+							KeyIO = false;
 						} else {
 							Farbwert_Format_Umwandlung(ref Farbe_int, false);
 							CLSGlobals.ZPalAnwender[i] = Color.FromArgb(Farbe_int);
@@ -904,9 +904,9 @@ namespace CLS
 						int Farbe_int = CLSGlobals.ZPalAnwender[i].ToArgb();
 						// Colours are stored in Windows BGR order without alpha.
 						Farbwert_Format_Umwandlung(ref Farbe_int, true);
-						RRNum_Temp.Clear();
-						RRNum_Temp.Insert(0, Farbe_int.ToString());
-						if (WritePPString("Color LIFE", KeyName, RRNum_Temp, CLSGlobals.Pal_Dateiname.ToString()) == false) {
+						KeyString.Clear();
+						KeyString.Insert(0, Farbe_int.ToString());
+						if (WritePPString("Color LIFE", KeyName, KeyString, CLSGlobals.Pal_Dateiname.ToString()) == false) {
 							PalDateiFehler = true;
 						}
 					}
@@ -921,7 +921,7 @@ namespace CLS
 				if (PalDateiFehler) {
 					MessageBox.Show(CLIFES_TEXTE.MessageBoxTexte[BGlobals.User_Language - 1, 6], CLIFES_TEXTE.ProjektTexte[BGlobals.User_Language - 1, 0],
 					                MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-				} else if (RRDateiname_OK == false) {
+				} else if (KeyIO == false) {
 					MessageBox.Show(CLIFES_TEXTE.MessageBoxTexte[BGlobals.User_Language - 1, 7], CLIFES_TEXTE.ProjektTexte[BGlobals.User_Language - 1, 0],
 					                MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}

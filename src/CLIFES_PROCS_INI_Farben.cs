@@ -141,10 +141,10 @@ namespace CLS
 			string Datei_IO = string.Empty;
 			bool bFlagApplicationIdentifier = false;
 			bool bFlagKeyIdentifier = false;
-			string bFlKeyName = "[" + p_ApplicationName + "]";
+			string ApplicationZeile = "[" + p_ApplicationName + "]";
 			// The new "key=value" line starts with a line break so it never joins the line it is
 			// inserted after.
-			string bFlupdateValue1 = System.Environment.NewLine + p_KeyName + "=" + p_KeyString;
+			string KeyZeile = System.Environment.NewLine + p_KeyName + "=" + p_KeyString;
 			try {
 				fp = new System.IO.StreamReader(p_Filename);
 				Datei_IO = fp.ReadToEnd();
@@ -152,7 +152,7 @@ namespace CLS
 					throw new NotSupportedException("Datei_Buffer in WritePPString");
 				}
 				// Applicationname Identifizieren
-				i = Datei_IO.IndexOf(bFlKeyName);
+				i = Datei_IO.IndexOf(ApplicationZeile);
 				if (i >= 0) {
 					bFlagApplicationIdentifier = true;
 				}
@@ -203,11 +203,11 @@ namespace CLS
 				if (!bFlagApplicationIdentifier) {
 					// Neither section nor key exists, so the header and the key line are written
 					// together.
-					Datei_IO = Datei_IO.Insert(t, System.Environment.NewLine + bFlKeyName + bFlupdateValue1);
+					Datei_IO = Datei_IO.Insert(t, System.Environment.NewLine + ApplicationZeile + KeyZeile);
 					//Name eingefügt
 				} else if (!bFlagKeyIdentifier) {
 					// Name Value eingefügt am Patchpunkt t
-					Datei_IO = Datei_IO.Insert(t, bFlupdateValue1);
+					Datei_IO = Datei_IO.Insert(t, KeyZeile);
 				} else {
 					int lenOldKeyString = 0;
 					// The old value length is counted up to the first CR or LF, so only that value

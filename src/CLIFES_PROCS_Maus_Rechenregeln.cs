@@ -399,7 +399,7 @@ namespace CLS
 		public void RRLesen(StringBuilder RRDateiname, int RRIndex, StringBuilder[] RRAdr, ref int RRLeben, ref int RRNeue)
 		{
 			int i = 0;
-			bool RRDateiFehler = true;
+			bool RRDateiOK = true;
 			StringBuilder RRNum_Temp = new StringBuilder(102);
 			int TempVar = 0;
 			// Reads RR1..RR25 into RRAdr[0..24]. RRAdr must hold at least 25 entries.
@@ -411,14 +411,14 @@ namespace CLS
 				if (RREingUmw(ref TempVar, ref TempVar, RRNum_Temp.ToString()) == false) {
 					RRNum_Temp.Clear();
 					RRNum_Temp.Insert(0, "Leben Neue"); //Nachladefehler, Notregel
-					RRDateiFehler = false;
+					RRDateiOK = false;
 				}
 				RRAdr[i].Clear();
 				RRAdr[i].Insert(0, RRNum_Temp.ToString());
 				i++;
 			} while (i <= 24);
 
-			if (RRDateiFehler == false) {
+			if (RRDateiOK == false) {
 				MessageBox.Show(CLIFES_TEXTE.MessageBoxTexte2[BGlobals.User_Language - 1, 2], CLIFES_TEXTE.ProjektTexte[BGlobals.User_Language - 1, 0],
 				                MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
@@ -519,7 +519,7 @@ namespace CLS
 		public bool RREingUmw(ref int RRLeben, ref int RRNeue, string RRNum)
 		{
 			int NeueTemp = 0, LebenTemp = 0;
-			bool IOZahl = false;
+			bool RRFehler = false;
 			// The ';' appended here ends the digit parsing of the Neue part.
 			string KomTemp = string.Copy(RRNum) + ";";
 			try {
@@ -529,8 +529,8 @@ namespace CLS
 				KomTemp = KomTemp.Remove(0, 5).TrimStart(null);
 				// No digit after "Leben" means an empty set, value 0.
 				if (Char.IsDigit(KomTemp[0])) {
-					KomTemp = RRZahlUmw(KomTemp, ref IOZahl, ref LebenTemp);
-					if (IOZahl == true) return false;
+					KomTemp = RRZahlUmw(KomTemp, ref RRFehler, ref LebenTemp);
+					if (RRFehler == true) return false;
 				} else {
 					LebenTemp = 0;
 				}
@@ -538,9 +538,9 @@ namespace CLS
 				KomTemp = KomTemp.Remove(0, 4).TrimStart(null);
 				if (KomTemp.Length > 0) {
 					if (Char.IsDigit(KomTemp[0])) {
-						KomTemp = RRZahlUmw(KomTemp, ref IOZahl, ref NeueTemp);
+						KomTemp = RRZahlUmw(KomTemp, ref RRFehler, ref NeueTemp);
 						// Digit 0 (bit 0) in the Neue set is rejected.
-						if (IOZahl || (NeueTemp & 1) > 0) {
+						if (RRFehler || (NeueTemp & 1) > 0) {
 							//Fehler in Konvertierung // oder Zentralzelle gesetzt
 							return false;
 						}

@@ -161,8 +161,8 @@ namespace CLS
                 CLifeS_EINGABE.CLSProcs.StatusBarText(65535, CLSGlobals.Aktion, CLSGlobals.konstant, CLSGlobals.alternierend, CLSGlobals.ausgestorben,
                     CLSGlobals.Generation, CLSGlobals.ZellenAnz, CLSGlobals.MausZellenPos, CLifeS_EINGABE.Gestalten_Neu);
                 Ausgest = true; CLSGlobals.HzGenNull = false;
-				Point Alter_Scroll_Pos = new Point(2, 1), NeueScrollPos = new Point(2, 1);
-                CLifeS_EINGABE.CLSProcs.Rollbalkenverw(Alter_Scroll_Pos, NeueScrollPos, CLSGlobals.MatrAusgNp, true);
+				Point VertRbGr = new Point(2, 1), HorzRbGr = new Point(2, 1);
+                CLifeS_EINGABE.CLSProcs.Rollbalkenverw(VertRbGr, HorzRbGr, CLSGlobals.MatrAusgNp, true);
                 
                 // falls Gestalten, Gesamtnetz ist ausgestorben und Generation 0 noch nicht da -> Wartezeit
                 if (CLSGlobals.Gestalten || CLSGlobals.Suchen_Gen_0_veraendern)
@@ -177,8 +177,8 @@ namespace CLS
             {
                 CLifeS_EINGABE.CLSProcs.StatusBarText(65535, CLSGlobals.Aktion, CLSGlobals.konstant, CLSGlobals.alternierend,
                     CLSGlobals.ausgestorben, CLSGlobals.Generation, CLSGlobals.ZellenAnz, CLSGlobals.MausZellenPos, CLifeS_EINGABE.Gestalten_Neu);
-                Point Alter_Scroll_Pos = new Point(2, 1), NeueScrollPos = new Point(2, 1);
-                CLifeS_EINGABE.CLSProcs.Rollbalkenverw(Alter_Scroll_Pos, NeueScrollPos, CLSGlobals.MatrAusgNp, true);
+                Point VertRbGr = new Point(2, 1), HorzRbGr = new Point(2, 1);
+                CLifeS_EINGABE.CLSProcs.Rollbalkenverw(VertRbGr, HorzRbGr, CLSGlobals.MatrAusgNp, true);
                 CLSGlobals.HzGenNull = false;
             }
         }
@@ -274,7 +274,7 @@ namespace CLS
         /// <param name="Gen_0_Koord_max"></param>
         private void Gen0_Daten_automatisch(ref int Gen_0_Koord_Index, int Gen_0_Koord_max)
         {
-            bool Testende = false;
+            bool Fehler = false;
 
             // The generator index runs 1..Gen_0_Koord_max and wraps to 1; the first call always
             // starts at 1. With a maximum of 3: 1, 2, 3, 1, 2, ...
@@ -287,17 +287,17 @@ namespace CLS
                 Gen_0_Koord_Index++;
 
             // Startzeitzellenkoordinaten mit dem Generator festlegen
-            CLSGlobals.ColorLIFESound.CLSProcs.Gen0_Koordinaten(true, Gen_0_Koord_Index, ref Testende);
+            CLSGlobals.ColorLIFESound.CLSProcs.Gen0_Koordinaten(true, Gen_0_Koord_Index, ref Fehler);
         }
 
-        private void Gen0_Koord(Point ZKoordPixel)
+        private void Gen0_Koord(Point Koord)
         {
             int iw;
 
             // Zellenkoordinaten vorhanden?
             for (iw = 0; (CLSGlobals.Gen_0_Koord[iw].X != -1) && (iw < 99); iw++)
             {
-                if ((ZKoordPixel.X == CLSGlobals.Gen_0_Koord[iw].X) && (ZKoordPixel.Y == CLSGlobals.Gen_0_Koord[iw].Y))
+                if ((Koord.X == CLSGlobals.Gen_0_Koord[iw].X) && (Koord.Y == CLSGlobals.Gen_0_Koord[iw].Y))
                 {   // Zell-Koord. loeschen
                     CLSGlobals.Gen_0_Koord[iw].X = CLSGlobals.Gen_0_Koord[iw].Y = -2;
                     break;
@@ -313,14 +313,14 @@ namespace CLS
                 {
                     if (CLSGlobals.Gen_0_Koord[iw].X == -1)
                     {   // letzten Eintrag ersetzen u. abschliessen
-                        CLSGlobals.Gen_0_Koord[iw].X = ZKoordPixel.X;
-                        CLSGlobals.Gen_0_Koord[iw].Y = ZKoordPixel.Y;
+                        CLSGlobals.Gen_0_Koord[iw].X = Koord.X;
+                        CLSGlobals.Gen_0_Koord[iw].Y = Koord.Y;
                         CLSGlobals.Gen_0_Koord[iw + 1].X = CLSGlobals.Gen_0_Koord[iw + 1].Y = -1;
                     }
                     else
                     {   // gelöschten Eintrag ersetzen
-                        CLSGlobals.Gen_0_Koord[iw].X = ZKoordPixel.X;
-                        CLSGlobals.Gen_0_Koord[iw].Y = ZKoordPixel.Y;
+                        CLSGlobals.Gen_0_Koord[iw].X = Koord.X;
+                        CLSGlobals.Gen_0_Koord[iw].Y = Koord.Y;
                     }
                 }
                 else

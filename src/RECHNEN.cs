@@ -142,23 +142,23 @@ namespace CLS
 				}
 
 				/// *** Hilfsbegrenzung Zeile *** ///
-				int iab, ibb, icb, idb;
+				int EbZHilf, LbZHilf, EbSHilf, LbSHilf;
 				// The clean-up rectangle is the union of the old and new bounds. Cells that died
 				// outside the new bounds must still be cleared or reset.
 				if (CLifeS_RECHNEN.EbZ != 0 && CLifeS_RECHNEN.EbZ <= EbZalt)
-				     iab = CLifeS_RECHNEN.EbZ;
-				else iab = EbZalt;
+				     EbZHilf = CLifeS_RECHNEN.EbZ;
+				else EbZHilf = EbZalt;
 				if (CLifeS_RECHNEN.LbZ < LbZalt)
-				     ibb = LbZalt;
-				else ibb = CLifeS_RECHNEN.LbZ;
+				     LbZHilf = LbZalt;
+				else LbZHilf = CLifeS_RECHNEN.LbZ;
 
 				/// *** Hilfsbegrenzungen Spalte *** ///
 				if (CLifeS_RECHNEN.EbS != 0 && CLifeS_RECHNEN.EbS <= EbSalt)
-				     icb = CLifeS_RECHNEN.EbS;
-				else icb = EbSalt;
+				     EbSHilf = CLifeS_RECHNEN.EbS;
+				else EbSHilf = EbSalt;
 				if (CLifeS_RECHNEN.LbS < LbSalt)
-				     idb = LbSalt;
-				else idb = CLifeS_RECHNEN.LbS;
+				     LbSHilf = LbSalt;
+				else LbSHilf = CLifeS_RECHNEN.LbS;
 				if (CLifeS_RECHNEN.EbZ != 0)
 				{
 					EbZalt = CLifeS_RECHNEN.EbZ; LbZalt = CLifeS_RECHNEN.LbZ;
@@ -168,10 +168,10 @@ namespace CLS
 				// live cell. A cell that is newly born or still alive gets 128. Any other non-zero
 				// cell, which died this round, is cleared. Cells equal to 0xC0 are left as they
 				// are. ix jumps to the next row by skipping the columns outside the rectangle.
-				for (int ix = iab*CLifeS_RECHNEN.MatrixSpalten+icb;
-					ix <=ibb*CLifeS_RECHNEN.MatrixSpalten+icb; ix += CLifeS_RECHNEN.MatrixSpalten - (idb-icb+1))
+				for (int ix = EbZHilf*CLifeS_RECHNEN.MatrixSpalten+EbSHilf;
+					ix <=LbZHilf*CLifeS_RECHNEN.MatrixSpalten+EbSHilf; ix += CLifeS_RECHNEN.MatrixSpalten - (LbSHilf-EbSHilf+1))
 				{
-					for (int iz = idb - icb; iz >= 0; iz--, ix++)
+					for (int iz = LbSHilf - EbSHilf; iz >= 0; iz--, ix++)
 						if (CLifeS_RECHNEN.MatrixX[ix] != 0 && CLifeS_RECHNEN.MatrixX[ix] != 0xC0)
 							if ((CLifeS_RECHNEN.MatrixX[ix] & 64)!=0)
 								    CLifeS_RECHNEN.MatrixX[ix] |= 128;
@@ -294,9 +294,9 @@ namespace CLS
 			  iZ = iZ * 100 / CLSGlobals.Farbanzahl;
 			  if (!CLSGlobals.ausRRListe && CLSGlobals.Suchen_Speichern && CLSGlobals.Suchen_Farbtiefe <= iZ)
 			  {
-				  bool bEntfernt = true;
-				  CLSGlobals.ColorLIFESound.CLSProcs.RRSpeichern(CLSGlobals.RRIndex, CLSGlobals.RRAdr, ref bEntfernt);
-				  if (bEntfernt) System.Media.SystemSounds.Hand.Play();
+				  bool RRDateiFehler = true;
+				  CLSGlobals.ColorLIFESound.CLSProcs.RRSpeichern(CLSGlobals.RRIndex, CLSGlobals.RRAdr, ref RRDateiFehler);
+				  if (RRDateiFehler) System.Media.SystemSounds.Hand.Play();
 			  }
 			  CLSGlobals.GenNull = CLSGlobals.HzGenNull = true;
 			  CLifeS_RECHNEN.Gestalten_Neu = 255;
@@ -363,15 +363,15 @@ namespace CLS
 
 			string[] gFiles = System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(sDatei), "*.Gen");
 			if (gFiles.Length == 0) return;
-			int Xj = 0;
+			int Index = 0;
 			// Picks the .Gen file after the current one in the order GetFiles returns. If the
 			// current file is last, or not found, the first file is used.
-			for (int Xx = 0; Xx < gFiles.Length; Xx++)
-				if (sDatei.Equals(gFiles[Xx])) {Xj = Xx + 1; break;}
-			if (Xj >= gFiles.Length) Xj = 0;
+			for (int i = 0; i < gFiles.Length; i++)
+				if (sDatei.Equals(gFiles[i])) {Index = i + 1; break;}
+			if (Index >= gFiles.Length) Index = 0;
 
 			CLSGlobals.Gen_Dateiname.Clear();
-			CLSGlobals.Gen_Dateiname.Insert(0, gFiles[Xj]);
+			CLSGlobals.Gen_Dateiname.Insert(0, gFiles[Index]);
 			bool bErg = true;
 			CLSGlobals.ColorLIFESound.CLSProcs.Gen_Datei(false, true, CLSGlobals.Gen_Dateiname, CLSGlobals.RRAdr[CLSGlobals.RRIndex], ref bErg);
 		}

@@ -205,8 +205,8 @@ namespace CLifeS.Tests
 				for (int x = 0; x < C.MatrixSpalten; x++)
 					Assert.Equal(Enumerable.Range(0, C.MatrixZeilen).Count(y => (C.MatrixX[y * C.MatrixSpalten + x] & 128) != 0), C.ZproS[x]);
 				var Zeilen = Enumerable.Range(0, C.MatrixZeilen).Where(y => C.ZproZ[y] > 0).ToArray();
-				var Spalten2 = Enumerable.Range(0, C.MatrixSpalten).Where(x => C.ZproS[x] > 0).ToArray();
-				Assert.Equal(new[] { Zeilen.First(), Zeilen.Last(), Spalten2.First(), Spalten2.Last() }, new[] { C.EbZ, C.LbZ, C.EbS, C.LbS });
+				var Spalten = Enumerable.Range(0, C.MatrixSpalten).Where(x => C.ZproS[x] > 0).ToArray();
+				Assert.Equal(new[] { Zeilen.First(), Zeilen.Last(), Spalten.First(), Spalten.Last() }, new[] { C.EbZ, C.LbZ, C.EbS, C.LbS });
 			}
 		}
 

@@ -19,13 +19,13 @@ namespace CLifeS.Tests
 	public class Theater
 	{
 		// Programmordner: Daten und Handbücher kopiert der Build hierher.
-		static readonly string Ordner = Programm.Ordner, Programmordner = Programm.Ordner;
+		static readonly string Ordner = Programm.Ordner;
 
 		static ALMEZO_THEATER Theaterstart(out COLORLIFESOUND K)
 		{
 			// ohne Init-Datei früherer Fenster, also mit den Vorgaben
-			if (Directory.Exists(Path.Combine(Programmordner, "Init_Daten")))
-				Directory.Delete(Path.Combine(Programmordner, "Init_Daten"), true);
+			if (Directory.Exists(Path.Combine(Ordner, "Init_Daten")))
+				Directory.Delete(Path.Combine(Ordner, "Init_Daten"), true);
 			var T = new ALMEZO_THEATER();
 			T.Show();
 			Application.DoEvents();
@@ -86,8 +86,8 @@ namespace CLifeS.Tests
 		[Fact]
 		public void Theaterstart_rechnet_mit_dem_Arbeitsthread_was_F5_und_Mausklicks_gestalten()
 		{
-			if (Directory.Exists(Path.Combine(Programmordner, "Init_Daten")))
-				Directory.Delete(Path.Combine(Programmordner, "Init_Daten"), true);
+			if (Directory.Exists(Path.Combine(Ordner, "Init_Daten")))
+				Directory.Delete(Path.Combine(Ordner, "Init_Daten"), true);
 			var T = new ALMEZO_THEATER();
 			T.Show();                                   // wie Theater.exe: OnLoad öffnet das Kind
 			Application.DoEvents();
@@ -182,7 +182,7 @@ namespace CLifeS.Tests
 
 				// gefundene Regel speichern (Rechnen/Gefunden/Gefunden_<Programmnummer>.RR)
 				bool Fehler = true;
-				string Gefunden = Path.Combine(Programmordner, "Rechnen", "Gefunden");
+				string Gefunden = Path.Combine(Ordner, "Rechnen", "Gefunden");
 				if (Directory.Exists(Gefunden))
 					Directory.Delete(Gefunden, true);
 				K.CLSProcs.RRSpeichern(G.RRIndex, G.RRAdr, ref Fehler);
