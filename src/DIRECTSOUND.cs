@@ -35,7 +35,7 @@ namespace CLS
 		public SoundPlayer[] MMSoundPlayer;    // Wiedergabe ohne Raumklang; die Klanggrafik belegt ihn nicht
 
 		/// <summary>
-		/// Legt das Gerät für das Fenster an. BackBufferAnz braucht diese Fassung nicht: jeder
+		/// Legt das Gerät für das Fenster an. BackBufferAnz wird nicht gebraucht: jeder
 		/// Klang läuft als Schleife in einem Puffer.
 		/// </summary>
 		public DIRECTSOUND(BASIS_GLOBALS BasisGlobals, CLIFES_GLOBALS CLifeSGlobals, IntPtr hWnd, int Klangthemen, int Klanganzahl, int BackBufferAnz)
